@@ -15,9 +15,9 @@ namespace EvroTix.Core
         /// The caller supplies the token that ends the wait, so the timeout policy lives outside
         /// this client.
         /// </summary>
-        Task<(MessageCode, HttpResponseMessage)> Send(HttpRequestMessage httpRequest, CancellationToken timeoutToken);
-        Task<(MessageCode, string)> GetBizToken(string url);
-        Task<(MessageCode, string)> GetTrnToken(string url, string apiLogin);
+        Task<(MessageCode code, HttpResponseMessage response)> Send(HttpRequestMessage httpRequest, CancellationToken timeoutToken);
+        Task<(MessageCode code, string token)> GetBizToken(string url);
+        Task<(MessageCode code, string token)> GetTrnToken(string url, string apiLogin);
 
         void ClearRequestHeaders();
         void TryAddHeader(string name, string value);

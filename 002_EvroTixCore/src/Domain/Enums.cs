@@ -13,7 +13,11 @@ namespace EvroTix.Core.Domain
         Closed,
         Canceled,
         Delivered,
-        Unconfirmed
+        Unconfirmed,
+        Confirmed,
+        ReadyForCooking,
+        CookingStarted,
+        CookingCompleted
     }
 
     public enum HostAddressType
@@ -41,6 +45,8 @@ namespace EvroTix.Core.Domain
         Gis,
         Waze,
         YandexMaps,
+        Yandex = YandexNavigator,
+        Native = Default,
     }
 
     /// <summary>

@@ -4,7 +4,10 @@ namespace EvroTix.Core.Helpers
     {
         Black,
         LightGray,
-        Red
+        Red,
+        Active,
+        Regular,
+        Secondary
     }
 
     public enum HttpMethodType
@@ -51,6 +54,15 @@ namespace EvroTix.Core.Helpers
         POS_Unauthorized,
         POS_ZeroCardPaymentAmount,
         WaitingForNetwork,
-        RabbitMqNotFound
+        RabbitMqNotFound,
+        IncorrectLogout,
+        CourierInactive,
+        OtherError,
+        GetBizTokenHttpRequestException,
+        GetBizTokenUnknownHostException,
+        TrackingWebException,
+        RequestCancelled,
+        Success = Ok,
+        OK = Ok
     }
 }

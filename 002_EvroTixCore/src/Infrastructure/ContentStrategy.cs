@@ -20,7 +20,7 @@ namespace EvroTix.Core.Infrastructure
             _httpClient = httpClient;
         }
 
-        public Task<(MessageCode, T)> Execute<T>(HttpRequestMessage requestMessage, object content, CancellationToken cancellationToken)
+        public Task<(MessageCode code, T data)> Execute<T>(HttpRequestMessage requestMessage, object content, CancellationToken cancellationToken)
         {
             // Only HttpContent is attached; any other content object is ignored and the request
             // goes without a body.

@@ -15,13 +15,13 @@ namespace EvroTix.Core.Infrastructure
         /// <summary>
         /// Timeout is optional; null leaves the choice to the implementation.
         /// </summary>
-        Task<(MessageCode, T)> Get<T>(string urlPath, object content = null, TimeSpan? timeout = null);
+        Task<(MessageCode code, T data)> Get<T>(string urlPath, object content = null, TimeSpan? timeout = null);
 
-        Task<(MessageCode, T)> Post<T>(string url, object content, TimeSpan? timeout = null);
+        Task<(MessageCode code, T data)> Post<T>(string url, object content, TimeSpan? timeout = null);
 
-        Task<(MessageCode, T)> Get<T>(Uri uri, object content = null, TimeSpan? timeout = null);
+        Task<(MessageCode code, T data)> Get<T>(Uri uri, object content = null, TimeSpan? timeout = null);
 
-        Task<(MessageCode, T)> Post<T>(Uri uri, object content, TimeSpan? timeout = null);
+        Task<(MessageCode code, T data)> Post<T>(Uri uri, object content, TimeSpan? timeout = null);
 
         void ClearHeaders();
 

@@ -11,7 +11,7 @@ namespace EvroTix.Core.Infrastructure
     /// </summary>
     public interface IHttpStrategy
     {
-        Task<(MessageCode, T)> Execute<T>(HttpRequestMessage requestMessage,  object content, CancellationToken cancellationToken);
+        Task<(MessageCode code, T data)> Execute<T>(HttpRequestMessage requestMessage,  object content, CancellationToken cancellationToken);
 
         void ClearHeaders();
 

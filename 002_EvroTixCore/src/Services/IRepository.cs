@@ -47,8 +47,8 @@ namespace EvroTix.Core.Services
 		Task<MessageCode> Login(string pinCode, string apiKeyForDemo = "");
 		void Logout();
 		Task<MessageCode> TrnLogout();
-		Task<(MessageCode, Department[])> GetDepartments(string key);
-		Task<(MessageCode, Department[])> GetTrnOrganizations(string serverUrl, string apiKey);
+		Task<(MessageCode messageCode, Department[] departments)> GetDepartments(string key);
+		Task<(MessageCode messageCode, Department[] departments)> GetTrnOrganizations(string serverUrl, string apiKey);
 		Task UpdateOrder(OrderUpdate update);
 		Task UpdateSettings(SettingsBundle update);
 		void UpdateDepartment(Department update);

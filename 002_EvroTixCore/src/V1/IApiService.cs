@@ -24,13 +24,13 @@ namespace EvroTix.Core.V1
     /// </summary>
     public interface IApiService
     {
-        Task<(MessageCode, SyncResultDto)> MobileSync(SendUpdateRequestDto data);
+        Task<(MessageCode status, SyncResultDto result)> MobileSync(SendUpdateRequestDto data);
         /// <summary>
         /// When no token is passed, the request runs without a caller-set cancellation.
         /// </summary>
         Task<(MessageCode, CourierSettingsDto)> GetDeliveryCourierMobileSettings(CourierSettingsRequestDto courierSettingsRequestDto, CancellationToken? token = null);
         Task<(MessageCode, DeliveryTerminalsDto)> GetTerminalGroups(TerminalGroupsRequestDto request, CancellationToken? token = null);
-        Task<(MessageCode, MobileLoginResultDto)> MobileSignIn(CourierSignInRequestDto courierSignInRequestDto, CancellationToken? token = null);
+        Task<(MessageCode status, MobileLoginResultDto login)> MobileSignIn(CourierSignInRequestDto courierSignInRequestDto, CancellationToken? token = null);
         Task<MessageCode> MobileSignOut(CourierSignOutRequestDto courierSignOutRequestDto);
         /// <summary>
         /// Needs a biz token obtained through IPSHttpClient.GetBizToken.

@@ -627,7 +627,7 @@ namespace EvroTix.Core.Services.Implimentation
 						toUpdate.DeliveryDate = partialOrder.DeliveryDate;
 					}
 
-					if (toUpdate.Problem?.HasProblem == partialOrder.Problem?.HasProblem != false
+					if (partialOrder.Problem != null
 						&& toUpdate.Problem?.HasProblem != partialOrder.Problem.HasProblem)
 					{
 						logFullUpdate = true;

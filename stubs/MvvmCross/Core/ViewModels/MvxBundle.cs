@@ -1,0 +1,20 @@
+// Stand-in for MvvmCross 7.x: a bundle of string values (saved state, presentation values).
+using System.Collections.Generic;
+
+namespace MvvmCross.ViewModels
+{
+    public interface IMvxBundle
+    {
+        IDictionary<string, string> Data { get; }
+    }
+
+    public class MvxBundle : IMvxBundle
+    {
+        public MvxBundle(IDictionary<string, string> data = null)
+        {
+            Data = data ?? new Dictionary<string, string>();
+        }
+
+        public IDictionary<string, string> Data { get; }
+    }
+}
