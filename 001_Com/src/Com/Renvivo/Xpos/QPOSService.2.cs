@@ -133,6 +133,8 @@ namespace Com.Renvivo.Xpos {
 			}
 		}
 
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/renvivo/xpos/QPOSService", typeof (QPOSService));
+
 		internal static IntPtr class_ref {
 			get => _members.JniPeerType.PeerReference.Handle;
 		}

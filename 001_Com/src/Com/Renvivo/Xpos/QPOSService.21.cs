@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 
 namespace Com.Renvivo.Xpos {
-	[global::Android.Runtime.Register ("com/renvivo/xpos/QPOSService", DoNotGenerateAcw=true)]
 	public partial class QPOSService : global::Java.Lang.Object {
 
 		/// <summary>
@@ -537,6 +536,26 @@ namespace Com.Renvivo.Xpos {
 			if (data != null)
 				JNIEnv.CopyArray (data!, native_data);
 			return __ret;
+		}
+
+		[global::Android.Runtime.Register ("updatePosFirmware", "([BLjava/lang/String;)I", "GetUpdatePosFirmware_arrayBLjava_lang_String_Handler")]
+		public virtual unsafe int UpdatePosFirmware (byte[] data, string deviceAddress)
+		{
+			IntPtr native_data = JNIEnv.NewArray (data);
+			IntPtr native_deviceAddress = JNIEnv.NewString (deviceAddress);
+			const string __id = "updatePosFirmware.([BLjava/lang/String;)I";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue (native_data);
+				__args [1] = new JniArgumentValue (native_deviceAddress);
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
+			} finally {
+				if (data != null) {
+					JNIEnv.CopyArray (native_data, data);
+					JNIEnv.DeleteLocalRef (native_data);
+				}
+				JNIEnv.DeleteLocalRef (native_deviceAddress);
+			}
 		}
 	}
 }

@@ -12,6 +12,8 @@ namespace Com.Renvivo.Xpos {
 			/// </summary>
 			static readonly JniPeerMembers _members = new XAPeerMembers ("com/renvivo/xpos/QPOSService$AmountType", typeof (AmountType));
 
+			internal AmountType (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
 			[global::Android.Runtime.RegisterAttribute ("valueOf", "(Ljava/lang/String;)Lcom/renvivo/xpos/QPOSService$AmountType;", "")]
 			public static unsafe global::Com.Renvivo.Xpos.QPOSService.AmountType ValueOf (string name)
 			{

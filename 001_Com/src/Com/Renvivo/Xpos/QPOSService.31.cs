@@ -3,10 +3,8 @@ using Android.Runtime;
 using Com.Renvivo.Xpos;
 namespace Com.Renvivo.Xpos
 {
-	[Register("com/renvivo/xpos/QPOSService", DoNotGenerateAcw = true)]
 	public partial class QPOSService : Java.Lang.Object
 	{
-		[Register("mono/com/renvivo/xpos/QPOSService_QPOSServiceListenerImplementor")]
 		internal sealed partial class IQPOSServiceListenerImplementor : Java.Lang.Object, IQPOSServiceListener
 		{
 			/// <summary>

@@ -9,7 +9,6 @@ namespace Com.Renvivo.Xpos {
 	/// <java-name>
 	/// com/renvivo/xpos/QPOSService
 	/// </java-name>
-	[global::Android.Runtime.Register ("com/renvivo/xpos/QPOSService", DoNotGenerateAcw=true)]
 	public partial class QPOSService : global::Java.Lang.Object {
 
 		static Delegate GetCIHandler ()

@@ -4,38 +4,6 @@ using Java.Interop;
 
 namespace Com.Renvivo.Xpos {
 	public partial class QPOSService : global::Java.Lang.Object {
-		/// <summary>
-		/// The Register attribute binds this method to the Java method by name and JNI signature.
-		/// "(IIILjava/lang/String;I)V" means three ints, a String and an int, returning void. The
-		/// third argument names the static handler getter the runtime looks up by reflection, so
-		/// renaming either side breaks the binding.
-		/// </summary>
-		[Register ("cbc_macNocheck_cn", "(IIILjava/lang/String;I)V", "GetCbc_macNocheck_cn_IIILjava_lang_String_IHandler")]
-		public virtual unsafe void Cbc_macNocheck_cn (int keyLen, int algorithmType, int operatorType, string? data, int timeout)
-		{
-			// The Java string is a JNI local reference owned by this call. It must be released in
-			// the finally block below, or repeated calls can fill the thread's local reference
-			// table.
-			IntPtr native_data = JNIEnv.NewString (data);
-			try {
-				// The slot count and order must match the JNI signature exactly. Slot 3 carries
-				// the string handle and the rest are the ints in declaration order.
-				JniArgumentValue* __args = stackalloc JniArgumentValue [5];
-				__args [0] = new JniArgumentValue (keyLen);
-				__args [1] = new JniArgumentValue (algorithmType);
-				__args [2] = new JniArgumentValue (operatorType);
-				__args [3] = new JniArgumentValue (native_data);
-				__args [4] = new JniArgumentValue (timeout);
-				// The lookup key is "name.signature". InvokeVirtual dispatches through the Java
-				// vtable, so a Java-side override of this method is the one that runs.
-				_members.InstanceMethods.InvokeVirtualVoidMethod ("cbc_macNocheck_cn.(IIILjava/lang/String;I)V", this, __args);
-			} finally {
-				// This runs even when the Java call throws, so the local reference is released on
-				// every path.
-				JNIEnv.DeleteLocalRef (native_data);
-			}
-		}
-
 #pragma warning disable 0169
 		/// <summary>
 		/// The runtime calls this getter when a managed subclass overrides the matching virtual

@@ -5,7 +5,6 @@ using Java.Interop;
 namespace Com.Renvivo.Xpos {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.renvivo.xpos']/class[@name='QPOSService']"
-	[global::Android.Runtime.Register ("com/renvivo/xpos/QPOSService", DoNotGenerateAcw=true)]
 	public partial class QPOSService : global::Java.Lang.Object {
 
 

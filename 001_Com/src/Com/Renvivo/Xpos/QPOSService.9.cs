@@ -6,7 +6,6 @@ using static Android.Runtime.JNINativeWrapper;
 // Metadata.xml XPath class reference: path="/api/package[@name='com.renvivo.xpos']/class[@name='QPOSService']"
 namespace Com.Renvivo.Xpos
 {
-    [global::Android.Runtime.Register("com/renvivo/xpos/QPOSService", DoNotGenerateAcw=true)]
 	public partial class QPOSService : global::Java.Lang.Object
 	{
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.renvivo.xpos']/class[@name='QPOSService']/method[@name='getIccCardNo' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"

@@ -858,7 +858,7 @@ namespace Syvavio.Pro.Sdk.External
                 }
             }
 
-            public bool IsConfigSupported
+            public unsafe bool IsConfigSupported
             {
                 [Register("isConfigSupported", "()Z", "")]
                 get
@@ -871,7 +871,7 @@ namespace Syvavio.Pro.Sdk.External
                 }
             }
 
-            public bool IsExternalApp
+            public unsafe bool IsExternalApp
             {
                 [Register("isExternalApp", "()Z", "")]
                 get
@@ -880,7 +880,7 @@ namespace Syvavio.Pro.Sdk.External
                 }
             }
 
-            public bool IsMultiInputSupported
+            public unsafe bool IsMultiInputSupported
             {
                 [Register("isMultiInputSupported", "()Z", "")]
                 get
@@ -889,7 +889,7 @@ namespace Syvavio.Pro.Sdk.External
                 }
             }
 
-            public bool IsNfcSupported
+            public unsafe bool IsNfcSupported
             {
                 [Register("isNfcSupported", "()Z", "")]
                 get
@@ -902,7 +902,7 @@ namespace Syvavio.Pro.Sdk.External
             /// This is the Java method's own answer. It is not computed on the managed side by
             /// comparing with Ttk.
             /// </summary>
-            public bool IsTTK
+            public unsafe bool IsTTK
             {
                 [Register("isTTK", "()Z", "")]
                 get
@@ -911,7 +911,7 @@ namespace Syvavio.Pro.Sdk.External
                 }
             }
 
-            public bool IsUsbSupported
+            public unsafe bool IsUsbSupported
             {
                 [Register("isUsbSupported", "()Z", "")]
                 get
@@ -920,7 +920,7 @@ namespace Syvavio.Pro.Sdk.External
                 }
             }
 
-            public bool IsWireless
+            public unsafe bool IsWireless
             {
                 [Register("isWireless", "()Z", "")]
                 get

@@ -8,7 +8,6 @@ using Java.Interop;
 namespace Syvavio.Pro.Sdk.External
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController']"
-	[Register ("syvavio/pro/sdk/external/PaymentController", DoNotGenerateAcw=true)]
 	public partial class PaymentController : global::Java.Lang.Object {
 #pragma warning disable 0169
 		/// <summary>

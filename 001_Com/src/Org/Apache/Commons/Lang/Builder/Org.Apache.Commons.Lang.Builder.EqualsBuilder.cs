@@ -100,7 +100,7 @@ namespace Org.Apache.Commons.Lang.Builder
 		}
 #pragma warning restore 0169
 
-		public virtual bool IsEquals {
+		public virtual unsafe bool IsEquals {
 			// Metadata.xml XPath method reference: path="/api/package[@name='org.apache.commons.lang.builder']/class[@name='EqualsBuilder']/method[@name='isEquals' and count(parameter)=0]"
 			[Register ("isEquals", "()Z", "GetIsEqualsHandler")]
 			get {

@@ -55,7 +55,7 @@ namespace Org.Apache.Commons.Lang.Exception
 			// A nonzero handle means the Java object already exists, for instance when Java
 			// created it and this managed peer is only being attached. Building another one here
 			// would leave two Java objects behind one managed instance.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (this.Handle != IntPtr.Zero)
 				return;
 
 			try {
@@ -77,7 +77,7 @@ namespace Org.Apache.Commons.Lang.Exception
 		{
 			const string __id = "(Ljava/lang/String;)V";
 
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (this.Handle != IntPtr.Zero)
 				return;
 
 			// The message becomes a Java local reference, and the finally block deletes it whether
@@ -101,7 +101,7 @@ namespace Org.Apache.Commons.Lang.Exception
 		{
 			const string __id = "(Ljava/lang/String;Ljava/lang/Throwable;)V";
 
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (this.Handle != IntPtr.Zero)
 				return;
 
 			var native_msg = global::Android.Runtime.JNIEnv.NewString (msg);
@@ -125,7 +125,7 @@ namespace Org.Apache.Commons.Lang.Exception
 		{
 			const string __id = "(Ljava/lang/Throwable;)V";
 
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (this.Handle != IntPtr.Zero)
 				return;
 
 			try {

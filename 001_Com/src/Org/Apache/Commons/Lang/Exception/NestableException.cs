@@ -55,7 +55,7 @@ namespace Org.Apache.Commons.Lang.Exception
 			// A nonzero handle means the Java object already exists, for example when Java created
 			// it and only the managed peer is being attached. Creating another one here would pair
 			// one managed instance with two Java objects.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (this.Handle != IntPtr.Zero)
 				return;
 
 			try {
@@ -77,7 +77,7 @@ namespace Org.Apache.Commons.Lang.Exception
 		{
 			const string __id = "(Ljava/lang/String;)V";
 
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (this.Handle != IntPtr.Zero)
 				return;
 
 			// The message becomes a Java local reference, and the finally block deletes it even if
@@ -101,7 +101,7 @@ namespace Org.Apache.Commons.Lang.Exception
 		{
 			const string __id = "(Ljava/lang/String;Ljava/lang/Throwable;)V";
 
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (this.Handle != IntPtr.Zero)
 				return;
 
 			var native_msg = global::Android.Runtime.JNIEnv.NewString (msg);
@@ -125,7 +125,7 @@ namespace Org.Apache.Commons.Lang.Exception
 		{
 			const string __id = "(Ljava/lang/Throwable;)V";
 
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (this.Handle != IntPtr.Zero)
 				return;
 
 			try {

@@ -586,6 +586,18 @@ public partial class StrBuilder : global::Java.Lang.Object, global::Java.Lang.IC
 	}
 #pragma warning restore 0169
 
+	[global::Android.Runtime.Register ("insert", "(IC)Lorg/apache/commons/lang/text/StrBuilder;", "GetInsert_ICHandler")]
+	public virtual unsafe global::Org.Apache.Commons.Lang.Text.StrBuilder? Insert (int index, char value)
+	{
+		const string __id = "insert.(IC)Lorg/apache/commons/lang/text/StrBuilder;";
+
+		JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+		__args [0] = new JniArgumentValue (index);
+		__args [1] = new JniArgumentValue (value);
+		var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
+		return global::Java.Lang.Object.GetObject<global::Org.Apache.Commons.Lang.Text.StrBuilder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+	}
+
 	/// <summary>
 	/// The matcher peer is looked up without taking ownership, because the reference belongs to the
 	/// Java caller.

@@ -7,6 +7,140 @@ namespace Org.Apache.Commons.Lang.Text
     [global::Android.Runtime.RegisterAttribute("org/apache/commons/lang/text/StrBuilder", DoNotGenerateAcw=true)]
     public partial class StrBuilder : global::Java.Lang.Object, global::Java.Lang.ICloneable
     {
+        static readonly JniPeerMembers _members = new XAPeerMembers ("org/apache/commons/lang/text/StrBuilder", typeof (StrBuilder));
+
+        internal static IntPtr class_ref {
+            get { return _members.JniPeerType.PeerReference.Handle; }
+        }
+
+        public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+            get { return _members; }
+        }
+
+        protected override IntPtr ThresholdClass {
+            get { return _members.JniPeerType.PeerReference.Handle; }
+        }
+
+        protected override global::System.Type ThresholdType {
+            get { return _members.ManagedPeerType; }
+        }
+
+        protected StrBuilder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+        [global::Android.Runtime.RegisterAttribute(".ctor", "()V", "")]
+        public unsafe StrBuilder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        {
+            if (Handle != IntPtr.Zero)
+                return;
+
+            var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+            SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+            _members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+        }
+
+        [global::Android.Runtime.RegisterAttribute(".ctor", "(I)V", "")]
+        public unsafe StrBuilder (int initialCapacity) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        {
+            if (Handle != IntPtr.Zero)
+                return;
+
+            JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+            __args [0] = new JniArgumentValue(initialCapacity);
+            var __r = _members.InstanceMethods.StartCreateInstance ("(I)V", GetType (), __args);
+            SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+            _members.InstanceMethods.FinishCreateInstance ("(I)V", this, __args);
+        }
+
+        [global::Android.Runtime.RegisterAttribute(".ctor", "(Ljava/lang/String;)V", "")]
+        public unsafe StrBuilder (string? str) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        {
+            if (Handle != IntPtr.Zero)
+                return;
+
+            IntPtr native_str = JNIEnv.NewString (str);
+            try {
+                JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+                __args [0] = new JniArgumentValue(native_str);
+                var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;)V", GetType (), __args);
+                SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+                _members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/String;)V", this, __args);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_str);
+            }
+        }
+
+        /// <summary>
+        /// One cached marshalling delegate per bound method of the four StrBuilder pieces, filled by its
+        /// Get…Handler on first use.
+        /// </summary>
+        static Delegate? cb_appendAll_Ljava_util_Collection_;
+        static Delegate? cb_appendAll_Ljava_util_Iterator_;
+        static Delegate? cb_appendAll_arrayLjava_lang_Object_;
+        static Delegate? cb_appendFixedWidthPadLeft_IIC;
+        static Delegate? cb_appendFixedWidthPadLeft_Ljava_lang_Object_IC;
+        static Delegate? cb_appendFixedWidthPadRight_IIC;
+        static Delegate? cb_appendFixedWidthPadRight_Ljava_lang_Object_IC;
+        static Delegate? cb_appendNewLine;
+        static Delegate? cb_appendNull;
+        static Delegate? cb_appendPadding_IC;
+        static Delegate? cb_appendSeparator_C;
+        static Delegate? cb_appendSeparator_CC;
+        static Delegate? cb_appendSeparator_CI;
+        static Delegate? cb_appendSeparator_Ljava_lang_String_;
+        static Delegate? cb_appendSeparator_Ljava_lang_String_I;
+        static Delegate? cb_appendSeparator_Ljava_lang_String_Ljava_lang_String_;
+        static Delegate? cb_appendWithSeparators_Ljava_util_Collection_Ljava_lang_String_;
+        static Delegate? cb_appendWithSeparators_Ljava_util_Iterator_Ljava_lang_String_;
+        static Delegate? cb_appendWithSeparators_arrayLjava_lang_Object_Ljava_lang_String_;
+        static Delegate? cb_append_J;
+        static Delegate? cb_append_Ljava_lang_StringBuffer_;
+        static Delegate? cb_append_Ljava_lang_StringBuffer_II;
+        static Delegate? cb_append_Lorg_apache_commons_lang_text_StrBuilder_;
+        static Delegate? cb_append_Lorg_apache_commons_lang_text_StrBuilder_II;
+        static Delegate? cb_appendln_C;
+        static Delegate? cb_appendln_D;
+        static Delegate? cb_appendln_F;
+        static Delegate? cb_appendln_I;
+        static Delegate? cb_appendln_Ljava_lang_Object_;
+        static Delegate? cb_appendln_Z;
+        static Delegate? cb_appendln_arrayC;
+        static Delegate? cb_appendln_arrayCII;
+        static Delegate? cb_deleteCharAt_I;
+        static Delegate? cb_deleteFirst_C;
+        static Delegate? cb_deleteFirst_Ljava_lang_String_;
+        static Delegate? cb_deleteFirst_Lorg_apache_commons_lang_text_StrMatcher_;
+        static Delegate? cb_endsWith_Ljava_lang_String_;
+        static Delegate? cb_ensureCapacity_I;
+        static Delegate? cb_equalsIgnoreCase_Lorg_apache_commons_lang_text_StrBuilder_;
+        static Delegate? cb_equals_Lorg_apache_commons_lang_text_StrBuilder_;
+        static Delegate? cb_getChars_IIarrayCI;
+        static Delegate? cb_getChars_arrayC;
+        static Delegate? cb_indexOf_C;
+        static Delegate? cb_indexOf_CI;
+        static Delegate? cb_indexOf_Ljava_lang_String_;
+        static Delegate? cb_indexOf_Ljava_lang_String_I;
+        static Delegate? cb_indexOf_Lorg_apache_commons_lang_text_StrMatcher_;
+        static Delegate? cb_indexOf_Lorg_apache_commons_lang_text_StrMatcher_I;
+        static Delegate? cb_insert_IC;
+        static Delegate? cb_insert_IZ;
+        static Delegate? cb_replaceAll_CC;
+        static Delegate? cb_replaceAll_Ljava_lang_String_Ljava_lang_String_;
+        static Delegate? cb_replaceAll_Lorg_apache_commons_lang_text_StrMatcher_Ljava_lang_String_;
+        static Delegate? cb_replaceFirst_CC;
+        static Delegate? cb_replaceFirst_Ljava_lang_String_Ljava_lang_String_;
+        static Delegate? cb_replaceFirst_Lorg_apache_commons_lang_text_StrMatcher_Ljava_lang_String_;
+        static Delegate? cb_replace_Lorg_apache_commons_lang_text_StrMatcher_Ljava_lang_String_III;
+        static Delegate? cb_reverse;
+        static Delegate? cb_rightString_I;
+        static Delegate? cb_setCharAt_IC;
+        static Delegate? cb_setLength_I;
+        static Delegate? cb_setNewLineText_Ljava_lang_String_;
+        static Delegate? cb_setNullText_Ljava_lang_String_;
+        static Delegate? cb_size;
+        static Delegate? cb_startsWith_Ljava_lang_String_;
+        static Delegate? cb_substring_I;
+        static Delegate? cb_substring_II;
+
         /// <summary>
         /// Binds this method to the Java char-and-char overload; the signature string must match
         /// the Java method exactly, or lookup fails at run time.

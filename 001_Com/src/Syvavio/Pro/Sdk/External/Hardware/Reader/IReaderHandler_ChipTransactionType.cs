@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Syvavio.Pro.Sdk.External.Hardware.Reader {
 	// Metadata.xml XPath class reference: path="/api/package[@name='syvavio.pro.sdk.external.hardware.reader']/interface[@name='IReaderHandler.ChipTransactionType']"

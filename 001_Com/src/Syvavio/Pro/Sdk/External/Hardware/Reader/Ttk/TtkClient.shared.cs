@@ -12,7 +12,7 @@ namespace Syvavio.Pro.Sdk.External.Hardware.Reader.Ttk
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='syvavio.pro.sdk.external.hardware.reader.ttk']/class[@name='TtkClient']"
 	[global::Android.Runtime.Register ("syvavio/pro/sdk/external/hardware/reader/ttk/TtkClient", DoNotGenerateAcw=true)]
-	public class TtkClient : global::Java.Lang.Object, global::Syvavio.Pro.Sdk.External.Hardware.Reader.Ttk.ITtkReaderHandler
+	public class TtkClient : global::Java.Lang.Object, global::Syvavio.Pro.Sdk.External.Hardware.Reader.ITtkReaderHandler
 	{
 		// Metadata.xml XPath field reference: path="/api/package[@name='syvavio.pro.sdk.external.hardware.reader.ttk']/class[@name='TtkClient']/field[@name='LogTag']"
 		[Register ("LogTag")]
@@ -161,11 +161,11 @@ namespace Syvavio.Pro.Sdk.External.Hardware.Reader.Ttk
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external.hardware.reader.ttk']/class[@name='TtkClient']/method[@name='refund' and count(parameter)=0]"
 		[Register ("refund", "()Libox/pro/sdk/external/hardware/reader/ITtkReaderHandler$PaymentOperationResult;", "GetRefundHandler")]
-		public virtual unsafe global::Syvavio.Pro.Sdk.External.Hardware.Reader.Ttk.TtkReaderHandlerPaymentOperationResult Refund ()
+		public virtual unsafe global::Syvavio.Pro.Sdk.External.Hardware.Reader.TtkReaderHandlerPaymentOperationResult Refund ()
 		{
 			const string __id = "refund.()Libox/pro/sdk/external/hardware/reader/ITtkReaderHandler$PaymentOperationResult;";
 			try {
-				return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.Hardware.Reader.Ttk.TtkReaderHandlerPaymentOperationResult> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.Hardware.Reader.TtkReaderHandlerPaymentOperationResult> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -186,13 +186,13 @@ namespace Syvavio.Pro.Sdk.External.Hardware.Reader.Ttk
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external.hardware.reader.ttk']/class[@name='TtkClient']/method[@name='sale' and count(parameter)=0]"
 		[Register ("sale", "()Libox/pro/sdk/external/hardware/reader/ITtkReaderHandler$PaymentOperationResult;", "GetSaleHandler")]
-		public virtual unsafe global::Syvavio.Pro.Sdk.External.Hardware.Reader.Ttk.TtkReaderHandlerPaymentOperationResult Sale ()
+		public virtual unsafe global::Syvavio.Pro.Sdk.External.Hardware.Reader.TtkReaderHandlerPaymentOperationResult Sale ()
 		{
 			const string __id = "sale.()Libox/pro/sdk/external/hardware/reader/ITtkReaderHandler$PaymentOperationResult;";
 			try {
 				// Blocks the calling thread for as long as the Java sale call runs; the outcome
 				// comes back as the returned result object.
-				return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.Hardware.Reader.Ttk.TtkReaderHandlerPaymentOperationResult> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.Hardware.Reader.TtkReaderHandlerPaymentOperationResult> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -335,7 +335,7 @@ namespace Syvavio.Pro.Sdk.External.Hardware.Reader.Ttk
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external.hardware.reader.ttk']/class[@name='TtkClient']/method[@name='settlement' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[Register ("settlement", "(Ljava/lang/String;)Libox/pro/sdk/external/hardware/reader/ITtkReaderHandler$Result;", "GetSettlement_Ljava_lang_String_Handler")]
-		public virtual unsafe global::Syvavio.Pro.Sdk.External.Hardware.Reader.Ttk.TtkReaderHandlerResult Settlement (string posID)
+		public virtual unsafe global::Syvavio.Pro.Sdk.External.Hardware.Reader.TtkReaderHandlerResult Settlement (string posID)
 		{
 			const string __id = "settlement.(Ljava/lang/String;)Libox/pro/sdk/external/hardware/reader/ITtkReaderHandler$Result;";
 			IntPtr native_posID = JNIEnv.NewString (posID);
@@ -345,7 +345,7 @@ namespace Syvavio.Pro.Sdk.External.Hardware.Reader.Ttk
 				// The result reference is wrapped only after the call returns and before posID is
 				// released in finally.
 				global::Java.Interop.JniObjectReference __result = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.Hardware.Reader.Ttk.TtkReaderHandlerResult> (__result.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.Hardware.Reader.TtkReaderHandlerResult> (__result.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Releases posID whether or not settlement throws.
 				JNIEnv.DeleteLocalRef (native_posID);
@@ -368,11 +368,11 @@ namespace Syvavio.Pro.Sdk.External.Hardware.Reader.Ttk
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external.hardware.reader.ttk']/class[@name='TtkClient']/method[@name='void' and count(parameter)=0]"
 		[Register ("void_", "()Libox/pro/sdk/external/hardware/reader/ITtkReaderHandler$PaymentOperationResult;", "GetVoid_Handler")]
-		public virtual unsafe global::Syvavio.Pro.Sdk.External.Hardware.Reader.Ttk.TtkReaderHandlerPaymentOperationResult Void_ ()
+		public virtual unsafe global::Syvavio.Pro.Sdk.External.Hardware.Reader.TtkReaderHandlerPaymentOperationResult Void_ ()
 		{
 			const string __id = "void_.()Libox/pro/sdk/external/hardware/reader/ITtkReaderHandler$PaymentOperationResult;";
 			try {
-				return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.Hardware.Reader.Ttk.TtkReaderHandlerPaymentOperationResult> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.Hardware.Reader.TtkReaderHandlerPaymentOperationResult> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}

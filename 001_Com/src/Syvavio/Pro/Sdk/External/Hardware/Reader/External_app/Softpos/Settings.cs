@@ -9,7 +9,7 @@ namespace Syvavio.Pro.Sdk.External.Hardware.Reader.External_app.Softpos {
 	/// Managed subclasses still get their own wrappers.
 	/// </summary>
 	[global::Android.Runtime.Register ("syvavio/pro/sdk/external/hardware/reader/external_app/softpos/Settings", DoNotGenerateAcw=true)]
-	public class Settings : global::Java.Lang.Object, global::Syvavio.Pro.Sdk.External.Hardware.Reader.External_app.Softpos.ISettings, global::Java.IO.ISerializable {
+	public class Settings : global::Java.Lang.Object, global::Syvavio.Pro.Sdk.External.Hardware.Reader.ISettings, global::Java.IO.ISerializable {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("syvavio/pro/sdk/external/hardware/reader/external_app/softpos/Settings", typeof (Settings));
 
 		internal new static IntPtr class_ref {
