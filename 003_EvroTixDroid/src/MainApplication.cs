@@ -25,6 +25,7 @@ namespace EvroTix.Droid
         /// </summary>
         public override void OnCreate()
         {
+            System.Log.Folder = FilesDir.AbsolutePath;
             AppCenter.Start("APP_CENTER_APP_SECRET",
                   typeof(Analytics), typeof(Crashes));
             System.Log.Event("================= evroTix is loading =================");

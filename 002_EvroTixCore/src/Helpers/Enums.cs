@@ -5,9 +5,9 @@ namespace EvroTix.Core.Helpers
         Black,
         LightGray,
         Red,
-        Active,
-        Regular,
-        Secondary
+        Active = Red,
+        Regular = Black,
+        Secondary = LightGray
     }
 
     public enum HttpMethodType

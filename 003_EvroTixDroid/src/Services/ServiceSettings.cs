@@ -72,8 +72,8 @@ namespace EvroTix.Droid.Services
         {
             // The two-letter ISO code, so "ru-RU" and "ru-UA" both read as "ru".
             var twoLetterLanguageCode   = CultureInfo.CurrentCulture.TwoLetterISOLanguageName;
-            var isYandexNaviInstalled   = AndroidExtentions.IsAppInstalled(classNamesSpace: "ru.yandex.yandexnavi");
-            var isWazeInstalled         = AndroidExtentions.IsAppInstalled(classNamesSpace: "com.waze");
+            var isYandexNaviInstalled   = AndroidExtentions.IsAppInstalled(packageName: "ru.yandex.yandexnavi");
+            var isWazeInstalled         = AndroidExtentions.IsAppInstalled(packageName: "com.waze");
 
             // Russian-language devices prefer Yandex Navigator and every other language prefers
             // Waze; the other app is never chosen here even if installed.

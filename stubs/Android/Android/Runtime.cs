@@ -139,6 +139,14 @@ namespace Android.Runtime
 		}
 	}
 
+	/// <summary>Xamarin renumbers the resources of library projects here; the app has none, so there is nothing to renumber.</summary>
+	public static class ResourceIdManager
+	{
+		public static void UpdateIdValues ()
+		{
+		}
+	}
+
 	public static class JNINativeWrapper
 	{
 		/// <summary>No native code calls back here; the delegate is handed back as it is.</summary>

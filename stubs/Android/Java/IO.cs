@@ -1,4 +1,4 @@
-// Stand-in for Java.IO of Mono.Android: the types the bindings name.
+// Stand-in for Java.IO of Mono.Android: the types the bindings and the app name.
 using System;
 using Android.Runtime;
 
@@ -9,10 +9,30 @@ namespace Java.IO
 	{
 	}
 
+	/// <summary>A path name, as java.io.File is.</summary>
 	[Register ("java/io/File", DoNotGenerateAcw = true)]
 	public class File : Java.Lang.Object
 	{
+		readonly string path;
+
 		protected File (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public File (string pathname)
+		{
+			path = pathname ?? throw new ArgumentNullException (nameof (pathname));
+		}
+
+		public string Path => path;
+
+		public string AbsolutePath => System.IO.Path.GetFullPath (path);
+
+		public override string ToString () => path;
+	}
+
+	[Register ("java/io/IOException", DoNotGenerateAcw = true)]
+	public class IOException : Java.Lang.Exception
+	{
+		public IOException (string message) : base (message) { }
 	}
 
 	[Register ("java/io/FileDescriptor", DoNotGenerateAcw = true)]

@@ -58,7 +58,8 @@ namespace Java.Interop
 	/// <summary>
 	/// The member table of one bound Java class. Every call and field access answers the JNI
 	/// default (null reference, 0, false) and does nothing, except an object-returning static
-	/// call, which answers one object per class and method (JniHandles.StaticResult).
+	/// call or static field read, which answers one object per class and member
+	/// (JniHandles.StaticResult), so that singletons and enum constants are distinct objects.
 	/// </summary>
 	public class JniPeerMembers
 	{
@@ -71,7 +72,7 @@ namespace Java.Interop
 			InstanceMethods = new JniInstanceMethods (this);
 			StaticMethods = new JniStaticMethods (this);
 			InstanceFields = new JniInstanceFields ();
-			StaticFields = new JniStaticFields ();
+			StaticFields = new JniStaticFields (this);
 		}
 
 		public string JniPeerTypeName { get; }
@@ -149,7 +150,16 @@ namespace Java.Interop
 
 		public sealed class JniStaticFields
 		{
-			public JniObjectReference GetObjectValue (string encodedMember) => default;
+			readonly JniPeerMembers members;
+
+			internal JniStaticFields (JniPeerMembers members)
+			{
+				this.members = members;
+			}
+
+			/// <summary>One object per class and field, the same on every read (a Java enum constant or a static final object).</summary>
+			public JniObjectReference GetObjectValue (string encodedMember)
+				=> new JniObjectReference (JniHandles.StaticResult (members.JniPeerTypeName, encodedMember));
 			public bool GetBooleanValue (string encodedMember) => false;
 			public int GetInt32Value (string encodedMember) => 0;
 			public float GetSingleValue (string encodedMember) => 0;
@@ -235,7 +245,7 @@ namespace Java.Interop
 			return h;
 		}
 
-		/// <summary>The one object that static method <paramref name="encodedMember"/> of class <paramref name="jniClassName"/> answers.</summary>
+		/// <summary>The one object that static method or field <paramref name="encodedMember"/> of class <paramref name="jniClassName"/> answers.</summary>
 		public static IntPtr StaticResult (string jniClassName, string encodedMember)
 		{
 			var key = jniClassName + "." + encodedMember;
@@ -251,10 +261,11 @@ namespace Java.Interop
 			}
 		}
 
-		// "getInstance.()Lsome/Class;" -> "some/Class"; arrays keep their descriptor.
+		// "getInstance.()Lsome/Class;" (a method) or "NAME.Lsome/Class;" (a field) -> "some/Class"; arrays keep their descriptor.
 		static string ReturnClass (string encodedMember)
 		{
-			var ret = encodedMember.Substring (encodedMember.LastIndexOf (')') + 1);
+			var end = encodedMember.LastIndexOf (')');
+			var ret = encodedMember.Substring (end >= 0 ? end + 1 : encodedMember.IndexOf ('.') + 1);
 			return ret.StartsWith ("L") && ret.EndsWith (";") ? ret.Substring (1, ret.Length - 2) : ret;
 		}
 

@@ -1,5 +1,7 @@
-// Stand-in for Java.Lang of Mono.Android: the peer base Java.Lang.Object, Throwable, Enum, Number and the types the bindings name.
+// Stand-in for Java.Lang of Mono.Android: the peer base Java.Lang.Object, Throwable, Enum, Number, String, the boxed values and the types the bindings name.
 using System;
+using System.Collections;
+using System.Collections.Generic;
 using Android.Runtime;
 using Java.Interop;
 
@@ -56,6 +58,11 @@ namespace Java.Lang
 		/// <summary>Java's Object.equals: the same object.</summary>
 		public virtual bool Equals (Object obj) => ReferenceEquals (this, obj);
 
+		// As in Mono.Android, .NET values convert to their boxed Java form.
+		public static implicit operator Object (string value) => value == null ? null : new String (value);
+		public static implicit operator Object (bool value) => new Boolean (value);
+		public static implicit operator Object (int value) => new Integer (value);
+
 		public void Dispose ()
 		{
 			Dispose (true);
@@ -82,6 +89,10 @@ namespace Java.Lang
 		{
 			if (handle != IntPtr.Zero)
 				SetHandle (handle, transfer);
+		}
+
+		public Throwable (string message) : base (message)
+		{
 		}
 
 		public IntPtr Handle => handle;
@@ -125,18 +136,82 @@ namespace Java.Lang
 	public class Exception : Throwable
 	{
 		protected Exception (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public Exception (string message) : base (message) { }
 	}
 
 	[Register ("java/lang/RuntimeException", DoNotGenerateAcw = true)]
 	public class RuntimeException : Exception
 	{
 		protected RuntimeException (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public RuntimeException (string message) : base (message) { }
+	}
+
+	[Register ("java/lang/IndexOutOfBoundsException", DoNotGenerateAcw = true)]
+	public class IndexOutOfBoundsException : RuntimeException
+	{
+		public IndexOutOfBoundsException (string message) : base (message) { }
+	}
+
+	[Register ("java/lang/IllegalArgumentException", DoNotGenerateAcw = true)]
+	public class IllegalArgumentException : RuntimeException
+	{
+		public IllegalArgumentException (string message) : base (message) { }
+	}
+
+	[Register ("java/lang/IllegalStateException", DoNotGenerateAcw = true)]
+	public class IllegalStateException : RuntimeException
+	{
+		public IllegalStateException (string message) : base (message) { }
+	}
+
+	[Register ("java/lang/SecurityException", DoNotGenerateAcw = true)]
+	public class SecurityException : RuntimeException
+	{
+		public SecurityException (string message) : base (message) { }
 	}
 
 	[Register ("java/lang/Error", DoNotGenerateAcw = true)]
 	public class Error : Throwable
 	{
 		protected Error (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+
+	[Register ("java/lang/CharSequence")]
+	public interface ICharSequence : IJavaObject, IJavaPeerable, IEnumerable<char>
+	{
+		char CharAt (int index);
+		int Length ();
+	}
+
+	/// <summary>A Java string: it holds its .NET text.</summary>
+	[Register ("java/lang/String", DoNotGenerateAcw = true)]
+	public sealed class String : Object, ICharSequence
+	{
+		readonly string value;
+
+		public String (string value)
+		{
+			this.value = value ?? throw new ArgumentNullException (nameof (value));
+		}
+
+		public char CharAt (int index) => value [index];
+
+		public int Length () => value.Length;
+
+		/// <summary>getBytes(): the platform default charset, UTF-8 on Android.</summary>
+		public byte [] GetBytes () => System.Text.Encoding.UTF8.GetBytes (value);
+
+		public IEnumerator<char> GetEnumerator () => value.GetEnumerator ();
+
+		IEnumerator IEnumerable.GetEnumerator () => GetEnumerator ();
+
+		public override bool Equals (object obj) => obj is String other && other.value == value;
+
+		public override int GetHashCode () => value.GetHashCode ();
+
+		public override string ToString () => value;
 	}
 
 	[Register ("java/lang/Comparable")]
@@ -182,7 +257,22 @@ namespace Java.Lang
 	[Register ("java/lang/Integer", DoNotGenerateAcw = true)]
 	public sealed class Integer : Object
 	{
+		readonly int value;
+
 		internal Integer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public Integer (int value)
+		{
+			this.value = value;
+		}
+
+		public int IntValue () => value;
+
+		public override bool Equals (object obj) => obj is Integer other && other.value == value;
+
+		public override int GetHashCode () => value;
+
+		public override string ToString () => value.ToString (System.Globalization.CultureInfo.InvariantCulture);
 	}
 
 	[Register ("java/lang/Long", DoNotGenerateAcw = true)]
@@ -200,7 +290,22 @@ namespace Java.Lang
 	[Register ("java/lang/Boolean", DoNotGenerateAcw = true)]
 	public sealed class Boolean : Object
 	{
+		readonly bool value;
+
 		internal Boolean (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public Boolean (bool value)
+		{
+			this.value = value;
+		}
+
+		public bool BooleanValue () => value;
+
+		public override bool Equals (object obj) => obj is Boolean other && other.value == value;
+
+		public override int GetHashCode () => value ? 1231 : 1237;
+
+		public override string ToString () => value ? "true" : "false";
 	}
 
 	[Register ("java/lang/StringBuffer", DoNotGenerateAcw = true)]

@@ -4,10 +4,16 @@ using Android.Runtime;
 
 namespace Java.Net
 {
-	// Namespace imported by the bindings; no member of it is used.
 	[Register ("java/net/URI", DoNotGenerateAcw = true)]
 	public sealed class URI : Java.Lang.Object
 	{
 		internal URI (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+
+	/// <summary>Caught by the app's HTTP client; .NET's HttpClient reports an unknown host as HttpRequestException instead.</summary>
+	[Register ("java/net/UnknownHostException", DoNotGenerateAcw = true)]
+	public class UnknownHostException : Java.IO.IOException
+	{
+		public UnknownHostException (string message) : base (message) { }
 	}
 }

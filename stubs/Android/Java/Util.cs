@@ -1,13 +1,65 @@
-// Stand-in for Java.Util (and the Java.Util.* namespaces) of Mono.Android: the types the bindings name.
+// Stand-in for Java.Util (and the Java.Util.* namespaces) of Mono.Android: the types the bindings and the app name.
 using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
 using Android.Runtime;
 
 namespace Java.Util
 {
+	/// <summary>A map kept in .NET; keys compare by Java equals (the boxed values by value).</summary>
 	[Register ("java/util/Hashtable", DoNotGenerateAcw = true)]
 	public class Hashtable : Java.Lang.Object
 	{
+		readonly Dictionary<Java.Lang.Object, Java.Lang.Object> map = new Dictionary<Java.Lang.Object, Java.Lang.Object> ();
+
 		protected Hashtable (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public Hashtable ()
+		{
+		}
+
+		/// <summary>put(): Hashtable takes no null key or value; answers the value it replaces, or null.</summary>
+		public virtual Java.Lang.Object Put (Java.Lang.Object key, Java.Lang.Object value)
+		{
+			if (key == null || value == null)
+				throw new Java.Lang.RuntimeException ("Hashtable takes no null key or value");
+			map.TryGetValue (key, out var old);
+			map [key] = value;
+			return old;
+		}
+
+		public virtual Java.Lang.Object Get (Java.Lang.Object key) => key != null && map.TryGetValue (key, out var value) ? value : null;
+	}
+
+	/// <summary>An ISO 4217 currency, known from the regions .NET knows.</summary>
+	[Register ("java/util/Currency", DoNotGenerateAcw = true)]
+	public sealed class Currency : Java.Lang.Object
+	{
+		Currency (string code, CultureInfo payer)
+		{
+			CurrencyCode = code;
+			Payer = payer;
+		}
+
+		public string CurrencyCode { get; }
+
+		/// <summary>A culture whose region pays in this currency.</summary>
+		internal CultureInfo Payer { get; }
+
+		/// <summary>getInstance(): throws IllegalArgumentException for a code that is no ISO 4217 currency.</summary>
+		public static Currency GetInstance (string currencyCode)
+		{
+			if (currencyCode == null)
+				throw new ArgumentNullException (nameof (currencyCode));
+			var payer = CultureInfo.GetCultures (CultureTypes.SpecificCultures)
+				.FirstOrDefault (c => { try { return new RegionInfo (c.Name).ISOCurrencySymbol == currencyCode; } catch (ArgumentException) { return false; } });
+			if (payer == null)
+				throw new Java.Lang.IllegalArgumentException ("Unknown currency code: " + currencyCode);
+			return new Currency (currencyCode, payer);
+		}
+
+		public override string ToString () => CurrencyCode;
 	}
 
 	[Register ("java/util/Properties", DoNotGenerateAcw = true)]
