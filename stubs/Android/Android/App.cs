@@ -116,7 +116,7 @@ namespace Android.App
 	}
 
 	/// <summary>
-	/// A screen. Its content is Window.DecorView. The host drives the lifecycle through the
+	/// A screen. Its content is Window.DecorView. The system (its activity manager) drives the lifecycle through the
 	/// Perform* methods (Android's performCreate and friends), which call the virtual On* methods;
 	/// the base On* methods report to the application's lifecycle callbacks, as Android does.
 	/// </summary>
@@ -126,6 +126,7 @@ namespace Android.App
 		Window window;
 		FragmentManager fragmentManager;
 		Intent intent;
+		LayoutInflater layoutInflater;
 
 		public Activity ()
 		{
@@ -133,7 +134,7 @@ namespace Android.App
 
 		protected Activity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		/// <summary>The intent that started this activity; the host sets it before PerformCreate.</summary>
+		/// <summary>The intent that started this activity; the system sets it before PerformCreate.</summary>
 		public Intent Intent {
 			get => intent ??= new Intent ();
 			set => intent = value;
@@ -145,7 +146,16 @@ namespace Android.App
 
 		public FragmentManager FragmentManager => fragmentManager ??= new FragmentManager (this);
 
-		public string Title { get; set; }
+		/// <summary>The activity's own inflater (LayoutInflater.From gives it), so a factory set on it serves all its layouts.</summary>
+		public LayoutInflater LayoutInflater => layoutInflater ??= LayoutInflater.Create (this);
+
+		string title;
+
+		/// <summary>The app's label (android:label) until set.</summary>
+		public string Title {
+			get => title ?? AndroidHost.Current?.ApplicationLabel;
+			set => title = value;
+		}
 
 		public bool IsFinishing { get; private set; }
 
@@ -217,13 +227,15 @@ namespace Android.App
 			AndroidHost.Required.FinishActivity (this, true);
 		}
 
+		internal void MarkFinishing () => IsFinishing = true;
+
 		public void RunOnUiThread (Action action) => AndroidHost.RunOnUiThread (action);
 
 		public void RequestPermissions (string [] permissions, int requestCode) => AndroidHost.Required.RequestPermissions (this, permissions, requestCode);
 
 		public bool ShouldShowRequestPermissionRationale (string permission) => AndroidHost.Required.ShouldShowRequestPermissionRationale (permission);
 
-		// The host's side of the lifecycle.
+		// The system's side of the lifecycle.
 
 		public void PerformCreate (Bundle savedInstanceState) => OnCreate (savedInstanceState);
 
@@ -276,7 +288,7 @@ namespace Android.App
 		public void PerformBackPressed () => OnBackPressed ();
 	}
 
-	/// <summary>A window of its own over the activity; the host shows it with its buttons.</summary>
+	/// <summary>A window of its own over the activity; the system shows it with its buttons.</summary>
 	[Register ("android/app/Dialog", DoNotGenerateAcw = true)]
 	public class Dialog : Java.Lang.Object, IDialogInterface
 	{
@@ -467,7 +479,7 @@ namespace Android.App
 		}
 	}
 
-	/// <summary>A platform fragment; the host adds the ones a layout declares (e.g. a MapFragment) under their view id.</summary>
+	/// <summary>A platform fragment; the inflater adds the ones a layout declares (e.g. a MapFragment) under their view id.</summary>
 	[Register ("android/app/Fragment", DoNotGenerateAcw = true)]
 	public class Fragment : Java.Lang.Object
 	{
@@ -480,6 +492,9 @@ namespace Android.App
 		public string Tag { get; internal set; }
 
 		public Activity Activity { get; internal set; }
+
+		/// <summary>The fragment's place in the layout.</summary>
+		public Android.Views.View View { get; internal set; }
 	}
 
 	[Register ("android/app/FragmentManager", DoNotGenerateAcw = true)]
@@ -494,6 +509,17 @@ namespace Android.App
 		}
 
 		public T FindFragmentById<T> (int id) where T : Fragment => (T) fragments.LastOrDefault (f => f.Id == id);
+
+		public IList<Fragment> Fragments => fragments.ToList ();
+
+		/// <summary>A &lt;fragment&gt; of a layout, added as the layout is inflated.</summary>
+		internal void AddFromLayout (Fragment fragment, int id, string tag, Android.Views.View view)
+		{
+			fragment.Id = id;
+			fragment.Tag = tag;
+			fragment.View = view;
+			Add (fragment);
+		}
 
 		public Fragment FindFragmentByTag (string tag) => fragments.LastOrDefault (f => f.Tag == tag);
 
@@ -608,12 +634,12 @@ namespace Android.App
 		}
 	}
 
-	/// <summary>Keeps the posted notifications, by id, until cancelled.</summary>
+	/// <summary>Keeps the posted notifications, by id and in the order posted, until cancelled.</summary>
 	[Register ("android/app/NotificationManager", DoNotGenerateAcw = true)]
 	public sealed class NotificationManager : Java.Lang.Object
 	{
 		readonly object gate = new object ();
-		readonly Dictionary<int, Notification> active = new Dictionary<int, Notification> ();
+		readonly List<(int id, Notification notification)> active = new List<(int, Notification)> ();
 		readonly Dictionary<string, NotificationChannel> channels = new Dictionary<string, NotificationChannel> ();
 
 		internal NotificationManager ()
@@ -632,17 +658,22 @@ namespace Android.App
 				return channels.TryGetValue (channelId, out var channel) ? channel : null;
 		}
 
-		/// <summary>Posts the notification, replacing one with the same id.</summary>
+		/// <summary>Posts the notification, replacing one with the same id in its place.</summary>
 		public void Notify (int id, Notification notification)
 		{
-			lock (gate)
-				active [id] = notification;
+			lock (gate) {
+				var index = active.FindIndex (a => a.id == id);
+				if (index < 0)
+					active.Add ((id, notification));
+				else
+					active [index] = (id, notification);
+			}
 		}
 
 		public void Cancel (int id)
 		{
 			lock (gate)
-				active.Remove (id);
+				active.RemoveAll (a => a.id == id);
 		}
 
 		public void CancelAll ()
@@ -654,7 +685,7 @@ namespace Android.App
 		public Android.Service.Notification.StatusBarNotification [] GetActiveNotifications ()
 		{
 			lock (gate)
-				return active.Select (a => new Android.Service.Notification.StatusBarNotification (a.Key, a.Value)).ToArray ();
+				return active.Select (a => new Android.Service.Notification.StatusBarNotification (a.id, a.notification)).ToArray ();
 		}
 	}
 

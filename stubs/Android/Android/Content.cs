@@ -11,7 +11,7 @@ namespace Android.Content
 {
 	/// <summary>
 	/// The app's view of the system. The members are answered for the whole app (one package, one
-	/// set of resources and services); what needs the system goes to the host.
+	/// set of resources and services); what needs the system goes to AndroidSystem.
 	/// </summary>
 	[Register ("android/content/Context", DoNotGenerateAcw = true)]
 	public abstract class Context : Java.Lang.Object
@@ -19,6 +19,7 @@ namespace Android.Content
 		public const string ActivityService = "activity";
 		public const string ConnectivityService = "connectivity";
 		public const string InputMethodService = "input_method";
+		public const string LayoutInflaterService = "layout_inflater";
 		public const string LocationService = "location";
 		public const string NotificationService = "notification";
 		public const string PowerService = "power";
@@ -54,6 +55,8 @@ namespace Android.Content
 		/// <summary>The system services, one of each for the app.</summary>
 		public virtual Java.Lang.Object GetSystemService (string name)
 		{
+			if (name == LayoutInflaterService)
+				return Android.Views.LayoutInflater.From (this);
 			lock (gate) {
 				if (!services.TryGetValue (name, out var service)) {
 					service = name switch {
@@ -367,7 +370,7 @@ namespace Android.Content.PM
 		public int VersionCode { get; set; }
 	}
 
-	/// <summary>Knows the packages the host has installed (the app itself, and no other on the stand-in device).</summary>
+	/// <summary>Knows the packages the system has installed (the app itself, and no other on the stand-in device).</summary>
 	[Register ("android/content/pm/PackageManager", DoNotGenerateAcw = true)]
 	public class PackageManager : Java.Lang.Object
 	{
@@ -400,7 +403,7 @@ namespace Android.Content.Res
 		internal AssetManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
-	/// <summary>The app's resources: colours from the host, the display metrics, and the framework dimensions the app asks for.</summary>
+	/// <summary>The app's resources: colours of the package's values/*.xml, the display metrics, and the framework dimensions the app asks for.</summary>
 	[Register ("android/content/res/Resources", DoNotGenerateAcw = true)]
 	public class Resources : Java.Lang.Object
 	{
@@ -418,7 +421,18 @@ namespace Android.Content.Res
 
 		/// <summary>The id of a named resource, 0 when there is none.</summary>
 		public int GetIdentifier (string name, string defType, string defPackage)
-			=> name == "status_bar_height" && defType == "dimen" && defPackage == "android" ? StatusBarHeightId : 0;
+			=> name == "status_bar_height" && defType == "dimen" && defPackage == "android" ? StatusBarHeightId
+				: AndroidHost.Required.ResourceTable.GetIdentifier (name, defType, defPackage, AndroidHost.Required.PackageName);
+
+		/// <summary>"x" for the resource @type/x; throws NotFoundException for an unknown id.</summary>
+		public string GetResourceEntryName (int resid) => AndroidHost.Required.ResourceTable.GetName (resid).name;
+
+		/// <summary>"package:type/x" for the resource.</summary>
+		public string GetResourceName (int resid)
+		{
+			var (package, type, name) = AndroidHost.Required.ResourceTable.GetName (resid);
+			return package + ":" + type + "/" + name;
+		}
 
 		public int GetDimensionPixelSize (int id)
 		{
@@ -427,7 +441,8 @@ namespace Android.Content.Res
 			return (int) (24 * DisplayMetrics.Density + 0.5f);
 		}
 
-		public int GetColor (int id, Theme theme) => AndroidHost.Required.GetColor (id);
+		/// <summary>The colour of values/*.xml; throws NotFoundException for any other id.</summary>
+		public int GetColor (int id, Theme theme) => AndroidHost.Required.ResourceTable.GetColor (id);
 
 		[Register ("android/content/res/Resources$Theme", DoNotGenerateAcw = true)]
 		public sealed class Theme : Java.Lang.Object

@@ -128,7 +128,7 @@ namespace Android.Locations
 		}
 	}
 
-	/// <summary>Addresses to points, answered by the host's geocoder.</summary>
+	/// <summary>Addresses to points, answered by the system's gazetteer.</summary>
 	[Register ("android/location/Geocoder", DoNotGenerateAcw = true)]
 	public sealed class Geocoder : Java.Lang.Object
 	{

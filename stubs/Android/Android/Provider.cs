@@ -14,7 +14,7 @@ namespace Android.Provider
 		public const string ActionApplicationDetailsSettings = "android.settings.APPLICATION_DETAILS_SETTINGS";
 		public const string ActionLocationSourceSettings = "android.settings.LOCATION_SOURCE_SETTINGS";
 
-		/// <summary>The secure settings, as the host's system holds them.</summary>
+		/// <summary>The secure settings, as the system holds them.</summary>
 		public static class Secure
 		{
 			public const string AndroidId = "android_id";

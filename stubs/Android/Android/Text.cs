@@ -15,6 +15,21 @@ namespace Android.Text
 		ExclusiveInclusive = 34,
 	}
 
+	[Flags]
+	public enum InputTypes
+	{
+		Null = 0,
+		ClassText = 1,
+		ClassNumber = 2,
+		ClassPhone = 3,
+		NumberFlagDecimal = 0x2000,
+		TextFlagMultiLine = 0x20000,
+		TextVariationEmailAddress = 0x20,
+		TextVariationPassword = 0x80,
+		NumberVariationPassword = 0x10,
+		MaskVariation = 0xFF0,
+	}
+
 	[Register ("android/text/Spannable")]
 	public interface ISpannable : Java.Lang.ICharSequence
 	{

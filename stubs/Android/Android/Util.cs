@@ -20,8 +20,31 @@ namespace Android.Util
 
 		string GetAttributeValue (int index);
 
+		string GetAttributeNamespace (int index);
+
 		/// <summary>The value of attribute <paramref name="name"/> in XML namespace <paramref name="namespaceURI"/>, or null.</summary>
 		string GetAttributeValue (string namespaceURI, string name);
+
+		/// <summary>The id a "@type/name" value names, else <paramref name="defaultValue"/>.</summary>
+		int GetAttributeResourceValue (string namespaceURI, string attribute, int defaultValue);
+
+		bool GetAttributeBooleanValue (string namespaceURI, string attribute, bool defaultValue);
+
+		int GetAttributeIntValue (string namespaceURI, string attribute, int defaultValue);
+
+		/// <summary>The raw android:id value, or null.</summary>
+		string IdAttribute { get; }
+
+		int GetIdAttributeResourceValue (int defaultValue);
+
+		/// <summary>Where the element is, for messages: "layout/name line #N".</summary>
+		string PositionDescription { get; }
+	}
+
+	[Register ("android/util/AndroidRuntimeException", DoNotGenerateAcw = true)]
+	public class AndroidRuntimeException : Java.Lang.RuntimeException
+	{
+		public AndroidRuntimeException (string message) : base (message) { }
 	}
 
 	[Register ("android/util/TypedValue", DoNotGenerateAcw = true)]

@@ -33,6 +33,8 @@ namespace Android.Views
 	{
 		public const int NoId = -1;
 
+		internal const string AndroidNs = "http://schemas.android.com/apk/res/android";
+
 		EventHandler click;
 		bool focused;
 		int left, top, right, bottom;
@@ -42,7 +44,21 @@ namespace Android.Views
 			Context = context;
 		}
 
-		public View (Context context, IAttributeSet attrs) : this (context) { }
+		/// <summary>Takes android:id, visibility, enabled, clickable and focusable from the layout element.</summary>
+		public View (Context context, IAttributeSet attrs) : this (context)
+		{
+			if (attrs == null)
+				return;
+			Id = attrs.GetIdAttributeResourceValue (NoId);
+			Visibility = attrs.GetAttributeValue (AndroidNs, "visibility") switch {
+				"invisible" => ViewStates.Invisible,
+				"gone" => ViewStates.Gone,
+				_ => ViewStates.Visible,
+			};
+			Enabled = attrs.GetAttributeBooleanValue (AndroidNs, "enabled", true);
+			Clickable = attrs.GetAttributeBooleanValue (AndroidNs, "clickable", Clickable);
+			Focusable = attrs.GetAttributeBooleanValue (AndroidNs, "focusable", Focusable);
+		}
 
 		public View (Context context, IAttributeSet attrs, int defStyleAttr) : this (context, attrs) { }
 
@@ -194,6 +210,13 @@ namespace Android.Views
 			MeasuredHeight = measuredHeight;
 		}
 
+		/// <summary>Called by the inflater once the view's children from the layout are added.</summary>
+		protected virtual void OnFinishInflate ()
+		{
+		}
+
+		internal void PerformFinishInflate () => OnFinishInflate ();
+
 		public void Draw (Canvas canvas) => OnDraw (canvas);
 
 		protected virtual void OnDraw (Canvas canvas)
@@ -297,38 +320,6 @@ namespace Android.Views
 		}
 
 		public int ItemId { get; }
-	}
-
-	/// <summary>
-	/// Turns a layout resource into views; the host does the inflation. Factory2, when set, is
-	/// asked first for each view of the layout (MvvmCross binds the views it makes there).
-	/// </summary>
-	[Register ("android/view/LayoutInflater", DoNotGenerateAcw = true)]
-	public class LayoutInflater : Java.Lang.Object
-	{
-		protected LayoutInflater (Context context)
-		{
-			Context = context;
-		}
-
-		public static LayoutInflater From (Context context) => new LayoutInflater (context);
-
-		public Context Context { get; }
-
-		public IFactory2 Factory2 { get; set; }
-
-		public virtual LayoutInflater CloneInContext (Context newContext) => new LayoutInflater (newContext) { Factory2 = Factory2 };
-
-		public View Inflate (int resource, ViewGroup root) => Inflate (resource, root, root != null);
-
-		public View Inflate (int resource, ViewGroup root, bool attachToRoot) => AndroidHost.Required.Inflate (this, resource, root, attachToRoot);
-
-		[Register ("android/view/LayoutInflater$Factory2")]
-		public interface IFactory2 : IJavaObject, Java.Interop.IJavaPeerable
-		{
-			/// <summary>The view for XML element <paramref name="name"/>, or null to let the inflater make it.</summary>
-			View OnCreateView (View parent, string name, Context context, IAttributeSet attrs);
-		}
 	}
 
 	public enum WindowFeatures

@@ -26,9 +26,19 @@ namespace Android.Widget
 
 		public TextView (Context context) : base (context) { }
 
-		public TextView (Context context, IAttributeSet attrs) : base (context, attrs) { }
+		/// <summary>Takes android:text (plain text), hint and inputType from the layout element.</summary>
+		public TextView (Context context, IAttributeSet attrs) : base (context, attrs)
+		{
+			if (attrs == null)
+				return;
+			var value = attrs.GetAttributeValue (AndroidNs, "text");
+			if (value != null)
+				Text = value;
+			Hint = attrs.GetAttributeValue (AndroidNs, "hint");
+			InputType = InputTypeOf (attrs.GetAttributeValue (AndroidNs, "inputType"));
+		}
 
-		public TextView (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
+		public TextView (Context context, IAttributeSet attrs, int defStyleAttr) : this (context, attrs) { }
 
 		protected TextView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
@@ -42,6 +52,30 @@ namespace Android.Widget
 		public Java.Lang.ICharSequence TextFormatted => textFormatted;
 
 		public string Hint { get; set; }
+
+		public InputTypes InputType { get; set; }
+
+		/// <summary>True for the password input types: the screen shows dots.</summary>
+		public bool IsPassword => (InputType & InputTypes.MaskVariation) == InputTypes.TextVariationPassword
+			|| (InputType & InputTypes.MaskVariation) == InputTypes.NumberVariationPassword;
+
+		static InputTypes InputTypeOf (string value)
+		{
+			var type = InputTypes.Null;
+			foreach (var part in (value ?? string.Empty).Split ('|', StringSplitOptions.RemoveEmptyEntries))
+				type |= part.Trim () switch {
+					"text" => InputTypes.ClassText,
+					"textPassword" => InputTypes.ClassText | InputTypes.TextVariationPassword,
+					"number" => InputTypes.ClassNumber,
+					"numberDecimal" => InputTypes.ClassNumber | InputTypes.NumberFlagDecimal,
+					"numberPassword" => InputTypes.ClassNumber | InputTypes.NumberVariationPassword,
+					"phone" => InputTypes.ClassPhone,
+					"textEmailAddress" => InputTypes.ClassText | InputTypes.TextVariationEmailAddress,
+					"textMultiLine" => InputTypes.ClassText | InputTypes.TextFlagMultiLine,
+					_ => InputTypes.ClassText,
+				};
+			return type;
+		}
 
 		public Typeface Typeface { get; private set; }
 
@@ -130,7 +164,10 @@ namespace Android.Widget
 
 		protected CompoundButton (Context context) : base (context) { }
 
-		protected CompoundButton (Context context, IAttributeSet attrs) : base (context, attrs) { }
+		protected CompoundButton (Context context, IAttributeSet attrs) : base (context, attrs)
+		{
+			isChecked = attrs?.GetAttributeBooleanValue (AndroidNs, "checked", false) ?? false;
+		}
 
 		protected CompoundButton (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
@@ -171,9 +208,15 @@ namespace Android.Widget
 	{
 		public ImageView (Context context) : base (context) { }
 
-		public ImageView (Context context, IAttributeSet attrs) : base (context, attrs) { }
+		/// <summary>Takes android:src (a drawable resource) from the layout element.</summary>
+		public ImageView (Context context, IAttributeSet attrs) : base (context, attrs)
+		{
+			var src = attrs?.GetAttributeResourceValue (AndroidNs, "src", 0) ?? 0;
+			if (src != 0)
+				Drawable = new ResourceDrawable (src);
+		}
 
-		public ImageView (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
+		public ImageView (Context context, IAttributeSet attrs, int defStyleAttr) : this (context, attrs) { }
 
 		protected ImageView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
@@ -318,7 +361,7 @@ namespace Android.Widget
 		protected Spinner (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
-	/// <summary>The host shows it on the screen for a while.</summary>
+	/// <summary>The system shows it on the screen.</summary>
 	[Register ("android/widget/Toast", DoNotGenerateAcw = true)]
 	public class Toast : Java.Lang.Object
 	{

@@ -20,8 +20,13 @@ namespace AndroidX.AppCompat.App
 		/// <summary>Null until a toolbar is set as the action bar.</summary>
 		public ActionBar SupportActionBar { get; private set; }
 
+		/// <summary>The toolbar becomes the action bar; it shows the activity's title unless it has one.</summary>
 		public void SetSupportActionBar (AndroidX.AppCompat.Widget.Toolbar toolbar)
-			=> SupportActionBar = toolbar == null ? null : new ActionBar (toolbar);
+		{
+			if (toolbar != null && toolbar.Title == null)
+				toolbar.Title = Title;
+			SupportActionBar = toolbar == null ? null : new ActionBar (toolbar);
+		}
 	}
 
 	[Flags]

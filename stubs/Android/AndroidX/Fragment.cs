@@ -61,9 +61,14 @@ namespace AndroidX.Fragment.App
 
 		internal virtual void Attach (FragmentManager manager)
 		{
+			SetHost (manager);
+			View = OnCreateView (LayoutInflater.From (Activity), null, null);
+		}
+
+		internal void SetHost (FragmentManager manager)
+		{
 			FragmentManager = manager;
 			Activity = manager.Activity;
-			View = OnCreateView (LayoutInflater.From (Activity), null, null);
 		}
 
 		internal virtual void Detach ()
@@ -98,7 +103,8 @@ namespace AndroidX.Fragment.App
 		internal override void Attach (FragmentManager manager)
 		{
 			dismissed = false;
-			// The dialog is made before the view, so OnCreateView can use it.
+			// The dialog is made (on the activity) before the view, so OnCreateView can use it.
+			SetHost (manager);
 			Dialog = OnCreateDialog (null);
 			Dialog.SetCancelable (Cancelable);
 			Dialog.DismissEvent += OnDialogDismissed;

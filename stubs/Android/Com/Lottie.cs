@@ -26,9 +26,15 @@ namespace Com.Airbnb.Lottie
 	{
 		public LottieAnimationView (Context context) : base (context) { }
 
-		public LottieAnimationView (Context context, IAttributeSet attrs) : base (context, attrs) { }
+		/// <summary>Takes app:lottie_fileName and app:lottie_autoPlay from the layout element.</summary>
+		public LottieAnimationView (Context context, IAttributeSet attrs) : base (context, attrs)
+		{
+			const string appNs = "http://schemas.android.com/apk/res-auto";
+			AnimationName = attrs?.GetAttributeValue (appNs, "lottie_fileName");
+			IsAnimating = attrs?.GetAttributeBooleanValue (appNs, "lottie_autoPlay", false) ?? false;
+		}
 
-		public LottieAnimationView (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
+		public LottieAnimationView (Context context, IAttributeSet attrs, int defStyleAttr) : this (context, attrs) { }
 
 		protected LottieAnimationView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 

@@ -23,6 +23,9 @@ namespace Android.Gms.Maps
 		{
 		}
 
+		/// <summary>The fragment's map (device side).</summary>
+		public GoogleMap Map => map;
+
 		public void GetMapAsync (IOnMapReadyCallback callback) => AndroidHost.Post (() => callback.OnMapReady (map));
 	}
 

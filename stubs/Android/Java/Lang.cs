@@ -95,6 +95,10 @@ namespace Java.Lang
 		{
 		}
 
+		public Throwable (string message, System.Exception cause) : base (message, cause)
+		{
+		}
+
 		public IntPtr Handle => handle;
 
 		public JniObjectReference PeerReference => new JniObjectReference (handle);
@@ -138,6 +142,8 @@ namespace Java.Lang
 		protected Exception (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public Exception (string message) : base (message) { }
+
+		public Exception (string message, System.Exception cause) : base (message, cause) { }
 	}
 
 	[Register ("java/lang/RuntimeException", DoNotGenerateAcw = true)]
@@ -146,6 +152,8 @@ namespace Java.Lang
 		protected RuntimeException (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public RuntimeException (string message) : base (message) { }
+
+		public RuntimeException (string message, System.Exception cause) : base (message, cause) { }
 	}
 
 	[Register ("java/lang/IndexOutOfBoundsException", DoNotGenerateAcw = true)]

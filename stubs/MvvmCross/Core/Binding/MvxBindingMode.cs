@@ -19,7 +19,8 @@ namespace MvvmCross.Binding.BindingContext
     public interface IMvxBindingContext
     {
         /// <summary>
-        /// The object the bindings read from (the view model); setting it raises DataContextChanged.
+        /// The object the bindings read from (the view model); setting it moves every registered
+        /// IMvxUpdateableBinding to it, then raises DataContextChanged.
         /// </summary>
         object DataContext { get; set; }
 
@@ -58,6 +59,11 @@ namespace MvvmCross.Binding.BindingContext
                 if (ReferenceEquals(_dataContext, value))
                     return;
                 _dataContext = value;
+                foreach (var (_, binding) in _bindings.ToArray())
+                {
+                    if (binding is MvvmCross.Binding.Bindings.IMvxUpdateableBinding updateable)
+                        updateable.DataContext = value;
+                }
                 DataContextChanged?.Invoke(this, EventArgs.Empty);
             }
         }

@@ -139,6 +139,26 @@ namespace MvvmCross.Binding.Bindings.Target
     }
 }
 
+namespace MvvmCross.Binding.Bindings.Target
+{
+    /// <summary>
+    /// Sets a public property of the view, one-way.
+    /// </summary>
+    public class MvxPropertyInfoTargetBinding : MvxConvertingTargetBinding
+    {
+        private readonly System.Reflection.PropertyInfo _property;
+
+        public MvxPropertyInfoTargetBinding(object target, System.Reflection.PropertyInfo property) : base(target)
+        {
+            _property = property;
+        }
+
+        public override Type TargetType => _property.PropertyType;
+
+        protected override void SetValueImpl(object target, object value) => _property.SetValue(target, value);
+    }
+}
+
 namespace MvvmCross.Binding.Bindings.Target.Construction
 {
     public class MvxTypeAndNamePair
@@ -196,7 +216,8 @@ namespace MvvmCross.Binding.Bindings.Target.Construction
 
     /// <summary>
     /// Finds the factory registered for the view's own type, else for its nearest base type or an
-    /// interface it has; a later registration of the same type and name wins.
+    /// interface it has; a later registration of the same type and name wins. With no factory, a
+    /// public writable property of that name is bound one-way (MvvmCross's property-info binding).
     /// </summary>
     public class MvxTargetBindingFactoryRegistry : IMvxTargetBindingFactoryRegistry
     {
@@ -224,6 +245,10 @@ namespace MvvmCross.Binding.Bindings.Target.Construction
                 if (_factories.TryGetValue((type, targetName), out var factory))
                     return factory.CreateBinding(target, targetName);
             }
+
+            var property = MvvmCross.Binding.Bindings.MvxPropertyFinder.Find(target.GetType(), targetName);
+            if (property?.SetMethod != null && property.SetMethod.IsPublic)
+                return new MvxPropertyInfoTargetBinding(target, property);
 
             return null;
         }

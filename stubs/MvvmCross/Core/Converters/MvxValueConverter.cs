@@ -76,8 +76,8 @@ namespace MvvmCross.Converters
     {
         /// <summary>
         /// Registers every public concrete converter of the assembly that has a public parameterless
-        /// constructor, under its class name less "ValueConverter" or "Converter"; a later one of the
-        /// same name overwrites an earlier one.
+        /// constructor, under its class name less a leading "Mvx" and a trailing "ValueConverter" or
+        /// "Converter"; a later one of the same name overwrites an earlier one.
         /// </summary>
         public static void Fill(this IMvxValueConverterRegistry registry, Assembly assembly)
         {
@@ -90,6 +90,8 @@ namespace MvvmCross.Converters
         public static string NameOf(Type converterType)
         {
             var name = converterType.Name;
+            if (name.StartsWith("Mvx", StringComparison.Ordinal) && name.Length > 3)
+                name = name.Substring(3);
             foreach (var suffix in new[] { "ValueConverter", "Converter" })
             {
                 if (name.EndsWith(suffix, StringComparison.Ordinal) && name.Length > suffix.Length)

@@ -8,13 +8,18 @@ using Android.Content;
 using Android.Views;
 using MvvmCross.Base;
 using MvvmCross.Binding.Bindings.Target.Construction;
+using MvvmCross.Binding.ValueConverters;
+using MvvmCross.Binding.Views;
 using MvvmCross.Converters;
 using MvvmCross.IoC;
 using MvvmCross.Navigation;
+using MvvmCross.Platforms.Android.Binding;
+using MvvmCross.Platforms.Android.Binding.Target;
 using MvvmCross.Platforms.Android.Presenters;
 using MvvmCross.Platforms.Android.Views;
 using MvvmCross.Plugin.PhoneCall;
 using MvvmCross.Plugin.PhoneCall.Platforms.Android;
+using MvvmCross.Plugin.Visibility;
 using MvvmCross.Presenters;
 using MvvmCross.ViewModels;
 using MvvmCross.Views;
@@ -38,38 +43,62 @@ namespace MvvmCross.Platforms.Android.Core
         }
 
         /// <summary>
-        /// The IoC (InitializeIoC), the platform's services, then InitializeFirstChance.
+        /// As MvvmCross 7: the IoC (InitializeIoC), then InitializeFirstChance (whose base registers
+        /// the current-top-activity monitor and the presenter, CreateViewPresenter).
         /// </summary>
         public virtual void InitializePrimary()
         {
             InitializeIoC();
-            InitializePlatformServices();
             InitializeFirstChance();
         }
 
         /// <summary>
-        /// Navigation and plugins, the app (CreateApp, Initialize), the views lookup
-        /// (InitializeLookupDictionary), the presenter (CreateViewPresenter), then the binding
-        /// registries (FillValueConverters, FillTargetFactories, FillViewTypes) and InitializeLastChance.
+        /// As MvvmCross 7: the plugins (PhoneCall), the app (CreateApp), the navigation service, the
+        /// app's Initialize, the main-thread dispatcher, the views lookup
+        /// (InitializeLookupDictionary), then InitializeLastChance, whose base builds the binding
+        /// registries (FillValueConverters, FillTargetFactories, FillViewTypes).
         /// </summary>
         public virtual void InitializeSecondary()
         {
             var ioc = Mvx.IoCProvider;
-            ioc.RegisterSingleton<IMvxNavigationService>(new MvxNavigationService());
             ioc.RegisterSingleton<IMvxPhoneCallTask>(new MvxPhoneCallTask());
 
             var app = CreateApp();
             ioc.RegisterSingleton(app);
+            ioc.RegisterSingleton<IMvxNavigationService>(new MvxNavigationService());
             app.Initialize();
+
+            var dispatcher = new MvxAndroidMainThreadDispatcher();
+            ioc.RegisterSingleton<IMvxMainThreadDispatcher>(dispatcher);
+            ioc.RegisterSingleton<IMvxMainThreadAsyncDispatcher>(dispatcher);
 
             var views = new MvxViewsContainer();
             views.AddAll(InitializeLookupDictionary() ?? new Dictionary<Type, Type>());
             ioc.RegisterSingleton<IMvxViewsContainer>(views);
 
+            InitializeLastChance();
+        }
+
+        protected virtual IMvxIoCProvider InitializeIoC() => MvxIoCProvider.Initialize();
+
+        /// <summary>
+        /// The current top activity (from the application's lifecycle callbacks) and the presenter.
+        /// </summary>
+        protected virtual void InitializeFirstChance()
+        {
+            var ioc = Mvx.IoCProvider;
+            ioc.RegisterSingleton<IMvxAndroidCurrentTopActivity>(_lifetimeMonitor);
             var presenter = CreateViewPresenter();
             ioc.RegisterSingleton(presenter);
             ioc.RegisterSingleton<IMvxViewPresenter>(presenter);
+        }
 
+        /// <summary>
+        /// The binding registries: converters, target factories and view types.
+        /// </summary>
+        protected virtual void InitializeLastChance()
+        {
+            var ioc = Mvx.IoCProvider;
             var converters = new MvxValueConverterRegistry();
             FillValueConverters(converters);
             ioc.RegisterSingleton<IMvxValueConverterLookup>(converters);
@@ -82,27 +111,7 @@ namespace MvvmCross.Platforms.Android.Core
             var viewTypes = new MvxTypeCache<View>();
             FillViewTypes(viewTypes);
             ioc.RegisterSingleton<IMvxTypeCache<View>>(viewTypes);
-
-            InitializeLastChance();
-        }
-
-        protected virtual IMvxIoCProvider InitializeIoC() => MvxIoCProvider.Initialize();
-
-        protected virtual void InitializePlatformServices()
-        {
-            var ioc = Mvx.IoCProvider;
-            ioc.RegisterSingleton<IMvxAndroidCurrentTopActivity>(_lifetimeMonitor);
-            var dispatcher = new MvxAndroidMainThreadDispatcher();
-            ioc.RegisterSingleton<IMvxMainThreadDispatcher>(dispatcher);
-            ioc.RegisterSingleton<IMvxMainThreadAsyncDispatcher>(dispatcher);
-        }
-
-        protected virtual void InitializeFirstChance()
-        {
-        }
-
-        protected virtual void InitializeLastChance()
-        {
+            ioc.RegisterSingleton<IMvxViewTypeResolver>(new MvxAxmlNameViewTypeResolver(viewTypes));
         }
 
         protected abstract IMvxApplication CreateApp();
@@ -126,18 +135,24 @@ namespace MvvmCross.Platforms.Android.Core
         protected virtual IEnumerable<Assembly> ValueConverterAssemblies
             => new[] { GetType().Assembly, ApplicationType.Assembly }.Distinct();
 
+        /// <summary>
+        /// MvvmCross's own (CommandParameter), the Visibility plugin's (Visibility,
+        /// InvertedVisibility), then the app's, by name.
+        /// </summary>
         protected virtual void FillValueConverters(IMvxValueConverterRegistry registry)
         {
+            registry.Fill(typeof(MvxCommandParameterValueConverter).Assembly);
+            registry.Fill(typeof(MvxVisibilityValueConverter).Assembly);
             foreach (var assembly in ValueConverterAssemblies)
                 registry.Fill(assembly);
         }
 
         /// <summary>
-        /// The custom target bindings; the platform's own (by property and event) need no factory.
+        /// The platform's targets (Text, TextColor, Checked, Click, Visibility, SelectedItem); any
+        /// other name binds a public property of the view.
         /// </summary>
         protected virtual void FillTargetFactories(IMvxTargetBindingFactoryRegistry registry)
-        {
-        }
+            => MvxAndroidBindingBuilder.FillTargetFactories(registry);
 
         protected virtual void FillViewTypes(IMvxTypeCache<View> cache)
         {

@@ -8,6 +8,7 @@ using Android.OS;
 using Android.Runtime;
 using AndroidX.AppCompat.App;
 using MvvmCross.Binding.BindingContext;
+using MvvmCross.Platforms.Android.Binding;
 using MvvmCross.Platforms.Android.Core;
 using MvvmCross.ViewModels;
 
@@ -57,18 +58,45 @@ namespace MvvmCross.Platforms.Android.Views
         {
         }
 
+        /// <summary>
+        /// A view model built anew for a recreated activity (bundle not null) first reloads the
+        /// state its predecessor saved.
+        /// </summary>
         protected override void OnCreate(Bundle bundle)
         {
             MvxAndroidSetupSingleton.EnsureSingletonAvailable(ApplicationContext ?? this).EnsureInitialized();
             if (ViewModel == null)
             {
-                var viewModel = MvxViewModelInstances.Load(Intent, ViewModelType);
+                var viewModel = MvxViewModelInstances.Load(Intent, ViewModelType, MvxSavedState.Read(bundle));
                 if (viewModel != null)
                     ViewModel = viewModel;
             }
 
             base.OnCreate(bundle);
             ViewModel?.ViewCreated();
+        }
+
+        /// <summary>
+        /// As MvvmCross: the layout is inflated with its MvxBind bindings to the view model.
+        /// </summary>
+        public override void SetContentView(int layoutResID)
+        {
+            var view = this.BindingInflate(this, layoutResID, null);
+            SetContentView(view);
+        }
+
+        /// <summary>
+        /// The view model's SaveState goes into the bundle, for a recreated activity.
+        /// </summary>
+        protected override void OnSaveInstanceState(Bundle outState)
+        {
+            base.OnSaveInstanceState(outState);
+            var viewModel = ViewModel;
+            if (viewModel == null)
+                return;
+            var state = new MvxBundle();
+            viewModel.SaveState(state);
+            MvxSavedState.Write(outState, state);
         }
 
         protected override void OnStart()
@@ -178,10 +206,11 @@ namespace MvvmCross.Platforms.Android.Views
         }
 
         /// <summary>
-        /// The view model the intent carries; else, for a view model type, a new one built,
-        /// prepared and initialized as the navigation service does; else null.
+        /// The view model the intent carries; else, for a view model type, a new one built, given
+        /// the saved state (if any), prepared and initialized, as MvvmCross's view model loader
+        /// does; else null.
         /// </summary>
-        public static IMvxViewModel Load(Intent intent, Type viewModelType)
+        public static IMvxViewModel Load(Intent intent, Type viewModelType, IMvxBundle savedState)
         {
             var key = intent.GetIntExtra(IntentKey, 0);
             lock (_pending)
@@ -194,6 +223,8 @@ namespace MvvmCross.Platforms.Android.Views
                 return null;
 
             var created = (IMvxViewModel)Mvx.IoCProvider.IoCConstruct(viewModelType);
+            if (savedState != null)
+                created.ReloadState(savedState);
             created.Prepare();
             try
             {
@@ -205,6 +236,36 @@ namespace MvvmCross.Platforms.Android.Views
                 Console.Error.WriteLine($"[MvvmCross] {viewModelType.Name}.Initialize failed: {e}");
             }
             return created;
+        }
+    }
+
+    /// <summary>
+    /// A view model's saved state in an Android bundle: one string entry per key, under a prefix.
+    /// </summary>
+    internal static class MvxSavedState
+    {
+        private const string Prefix = "MvxSavedState.";
+
+        public static void Write(Bundle bundle, IMvxBundle state)
+        {
+            foreach (var pair in state.Data)
+                bundle.PutString(Prefix + pair.Key, pair.Value);
+        }
+
+        /// <summary>
+        /// Null when there is no bundle or it holds no saved state.
+        /// </summary>
+        public static IMvxBundle Read(Bundle bundle)
+        {
+            if (bundle == null)
+                return null;
+            var data = new Dictionary<string, string>();
+            foreach (var key in bundle.KeySet())
+            {
+                if (key.StartsWith(Prefix, StringComparison.Ordinal))
+                    data[key.Substring(Prefix.Length)] = bundle.GetString(key);
+            }
+            return data.Count == 0 ? null : new MvxBundle(data);
         }
     }
 }

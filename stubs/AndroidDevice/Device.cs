@@ -1,0 +1,83 @@
+// The stand-in phone as the tests and the console program drive it: each one runs the app in a load context of its own.
+using System;
+using System.IO;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using System.Runtime.Loader;
+
+namespace AndroidDevice
+{
+    /// <summary>
+    /// A phone with the app installed. Start boots it and starts the app; Run types one command and
+    /// answers the screen as printed. Each phone loads the app, Android and MvvmCross into a load
+    /// context of its own, so their statics are its own and a process can start several.
+    /// </summary>
+    public sealed class Device : IDisposable
+    {
+        private readonly Func<string, string> _run;
+        private readonly Action _stop;
+
+        private Device(string filesDir, Func<string, string> run, Action stop)
+        {
+            FilesDir = filesDir;
+            _run = run;
+            _stop = stop;
+        }
+
+        /// <summary>The app's files folder (its database and log).</summary>
+        public string FilesDir { get; }
+
+        /// <param name="filesDir">The app's files folder; a new temp folder when null.</param>
+        public static Device Start(string filesDir = null)
+        {
+            filesDir = filesDir == null ? Directory.CreateTempSubdirectory("android-device-").FullName : Directory.CreateDirectory(filesDir).FullName;
+            var context = new PhoneLoadContext(Path.GetDirectoryName(typeof(Device).Assembly.Location));
+            var phone = context.LoadFromAssemblyPath(typeof(Device).Assembly.Location).GetType("AndroidDevice.Phone");
+            try
+            {
+                var parts = (object[])phone.GetMethod("Create").Invoke(null, new object[] { filesDir });
+                return new Device(filesDir, (Func<string, string>)parts[0], (Action)parts[1]);
+            }
+            catch (TargetInvocationException e)
+            {
+                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+                throw;
+            }
+        }
+
+        /// <summary>Runs one command (screen, tap ID, type ID TEXT, ...) and answers the screen after it.</summary>
+        public string Run(string command) => _run(command);
+
+        /// <summary>Switches the phone off; the app's threads stop getting UI work.</summary>
+        public void Dispose() => _stop();
+
+        /// <summary>
+        /// Loads the assemblies of the program's folder (and their native libraries) anew; the
+        /// framework comes from the default context.
+        /// </summary>
+        private sealed class PhoneLoadContext : AssemblyLoadContext
+        {
+            private readonly string _folder;
+
+            public PhoneLoadContext(string folder) : base("phone")
+            {
+                _folder = folder;
+            }
+
+            protected override Assembly Load(AssemblyName assemblyName)
+            {
+                var path = Path.Combine(_folder, assemblyName.Name + ".dll");
+                return File.Exists(path) ? LoadFromAssemblyPath(path) : null;
+            }
+
+            protected override IntPtr LoadUnmanagedDll(string unmanagedDllName)
+            {
+                var file = unmanagedDllName.Contains('.') ? unmanagedDllName : "lib" + unmanagedDllName + ".so";
+                foreach (var path in new[] { Path.Combine(_folder, file), Path.Combine(_folder, "runtimes", RuntimeInformation.RuntimeIdentifier, "native", file) })
+                    if (File.Exists(path))
+                        return LoadUnmanagedDllFromPath(path);
+                return IntPtr.Zero;
+            }
+        }
+    }
+}
