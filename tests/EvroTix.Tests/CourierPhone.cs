@@ -1,0 +1,75 @@
+using AndroidDevice;
+using BackOffice;
+using EvroTix.Core.Resources;
+using Xunit;
+
+namespace EvroTix.Tests
+{
+    /// <summary>
+    /// A courier with the app on the stand-in phone and the back office it talks to, both in this
+    /// process. The steps are the ones a person takes on the screen.
+    /// </summary>
+    internal sealed class CourierPhone : IDisposable
+    {
+        public BackOfficeServer Server { get; }
+        public Device Phone { get; private set; }
+        public int Port => new Uri(Server.Url).Port;
+
+        private CourierPhone(BackOfficeServer server, Device phone)
+        {
+            Server = server;
+            Phone = phone;
+        }
+
+        /// <summary>The app started on a new phone, the location permission allowed.</summary>
+        public static CourierPhone Start()
+        {
+            var courier = new CourierPhone(BackOfficeServer.Start("http://127.0.0.1:0"), Device.Start());
+            courier.Run("dialog Allow");
+            return courier;
+        }
+
+        public string Run(string command) => Phone.Run(command);
+
+        /// <summary>Switches the phone off and on again: the app starts from its stored files.</summary>
+        public string Restart()
+        {
+            var filesDir = Phone.FilesDir;
+            Phone.Dispose();
+            Phone = Device.Start(filesDir);
+            return Run("screen");
+        }
+
+        /// <summary>Settings: a custom server address on this back office with the given key, then save.</summary>
+        public string Connect(string key, string host = "http://127.0.0.1")
+        {
+            Assert.Contains("== SettingsActivity ==", Run("tap settingsButton"));
+            Run("item addressTypeSpinner 2");
+            Run("type editText1 " + host);
+            Run("type editText4 " + Port);
+            Run("type editText2 " + key);
+            return Run("tap button1");
+        }
+
+        /// <summary>Connects with a one-organization key and logs in with the PIN: the orders screen.</summary>
+        public string LogIn(string pin = "1234", string key = "single-org-key")
+        {
+            Assert.Contains(Translate.Connected, Connect(key));
+            Run("dialog " + Translate.Ok);
+            return TypePinAndLogIn(pin);
+        }
+
+        public string TypePinAndLogIn(string pin)
+        {
+            foreach (var digit in pin)
+                Run("tap key" + digit);
+            return Run("tap loginButton");
+        }
+
+        public void Dispose()
+        {
+            Phone?.Dispose();
+            Server.Dispose();
+        }
+    }
+}
