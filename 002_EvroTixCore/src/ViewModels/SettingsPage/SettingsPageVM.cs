@@ -152,7 +152,7 @@ namespace EvroTix.Core.ViewModels.SettingsPage
                     }
                     else
                     {
-                        ServerUrl = "https://api-ru.services.example";
+                        ServerUrl = "https://api-ru.braratro.services";
                         ServerPort = "443";
                     }
                 }
@@ -309,12 +309,12 @@ namespace EvroTix.Core.ViewModels.SettingsPage
                     // answer with OK, the second is tried once, and its result is the one kept.
                     if (settingsBundle.ServerType == HostAddressType.braratroTransport)
                     {
-                        settingsBundle.ServerUrl = "https://api-ru.services.example";
+                        settingsBundle.ServerUrl = "https://api-ru.braratro.services";
                         organizations = await _repository.GetTrnOrganizations(settingsBundle.CombineUrlPort(), settingsBundle.UserKey)
                             .ConfigureAwait(false);
                         if (organizations.code != MessageCode.OK)
                         {
-                            settingsBundle.ServerUrl = "https://api-eu.services.example";
+                            settingsBundle.ServerUrl = "https://api-eu.braratro.services";
                             organizations = await _repository.GetTrnOrganizations(settingsBundle.CombineUrlPort(), settingsBundle.UserKey)
                                 .ConfigureAwait(false);
                         }
@@ -453,7 +453,7 @@ namespace EvroTix.Core.ViewModels.SettingsPage
                 var result = await Task.Run(LogsServiceOperations.SendToCloudDisc);
                 var message = $"{Translate.Code}: {result}";
 
-                _dialogService?.Alert(Translate.LogsSent, message + Environment.NewLine + Translate.ProvideCodeToSupportExecutive);
+                _dialogService?.Alert(Translate.LogsSent, message + Environment.NewLine + string.Format(Translate.ProvideCodeToSupportExecutive, result));
             }
             catch
             {
