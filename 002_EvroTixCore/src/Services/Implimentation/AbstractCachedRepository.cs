@@ -206,6 +206,12 @@ namespace EvroTix.Core.Services.Implimentation
         public async Task UpdateDepartment(Department update)
         {
             base.UpdateDepartment(update);
+            // Kept with the settings too: the snapshot is saved only once a courier has logged in.
+            if (_currentSettings != null)
+            {
+                _currentSettings.Department = update;
+                await Cache.Put(_currentSettings).ConfigureAwait(false);
+            }
             await UpdateSnapshot();
         }
 
