@@ -62,6 +62,13 @@ namespace Android.Runtime
 			DeclaredPermissions = manifest.Elements ("uses-permission").Select (e => (string) e.Attribute (XName.Get ("name", AndroidNs))).ToList ();
 			foreach (var permission in DeclaredPermissions.Where (p => !dangerous.ContainsKey (p)))
 				granted.Add (permission);
+			// The answers the person gave outlive a restart of the phone, as the system keeps them.
+			if (File.Exists (PermissionsFile))
+				foreach (var line in File.ReadAllLines (PermissionsFile).Select (l => l.Split (' ')))
+					if (line [0] == "granted")
+						granted.Add (line [1]);
+					else
+						denials [line [1]] = int.Parse (line [2], CultureInfo.InvariantCulture);
 
 			var types = appAssembly.GetTypes ();
 			ApplicationType = types.Single (t => t.GetCustomAttribute<ApplicationAttribute> () != null);
@@ -98,6 +105,9 @@ namespace Android.Runtime
 		public IReadOnlyList<string> DeclaredPermissions { get; }
 
 		public string FilesDir { get; }
+
+		/// <summary>The system's record of the runtime permissions answered, one "granted NAME" or "denied NAME COUNT" a line.</summary>
+		string PermissionsFile => Path.Combine (FilesDir, ".runtime-permissions");
 
 		internal ResourceTable ResourceTable { get; }
 
@@ -287,13 +297,16 @@ namespace Android.Runtime
 			/// <summary>A tap on a button (Back denies); on the UI thread.</summary>
 			public void Answer (bool allow)
 			{
-				lock (system.gate)
+				lock (system.gate) {
 					foreach (var permission in Permissions.Where (system.DeclaredPermissions.Contains)) {
 						if (allow)
 							system.granted.Add (permission);
 						else
 							system.denials [permission] = system.denials.GetValueOrDefault (permission) + 1;
 					}
+					File.WriteAllLines (system.PermissionsFile, system.granted.Where (dangerous.ContainsKey).Select (p => "granted " + p)
+						.Concat (system.denials.Select (d => FormattableString.Invariant ($"denied {d.Key} {d.Value}"))));
+				}
 				system.PendingPermissionRequest = null;
 				Activity.OnRequestPermissionsResult (RequestCode, Permissions, Permissions.Select (system.CheckPermission).ToArray ());
 				system.SetPaused (Activity, false);
