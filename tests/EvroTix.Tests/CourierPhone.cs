@@ -1,3 +1,6 @@
+using System.Linq;
+using System.Net;
+using System.Net.Http;
 using AndroidDevice;
 using BackOffice;
 using EvroTix.Core.Resources;
@@ -14,22 +17,43 @@ namespace EvroTix.Tests
         public BackOfficeServer Server { get; }
         public Device Phone { get; private set; }
         public int Port => new Uri(Server.Url).Port;
+        private readonly IWebProxy _proxyBefore;
 
-        private CourierPhone(BackOfficeServer server, Device phone)
+        private CourierPhone(BackOfficeServer server, IWebProxy proxyBefore)
         {
             Server = server;
-            Phone = phone;
+            _proxyBefore = proxyBefore;
         }
 
-        /// <summary>The app started on a new phone, the location permission allowed.</summary>
-        public static CourierPhone Start()
+        /// <summary>
+        /// The app started on a new phone, the location permission allowed. Through the proxy, the
+        /// fixed https hosts (presets, demo) reach this back office: the setting is process-wide and
+        /// goes back at Dispose.
+        /// </summary>
+        public static CourierPhone Start(bool throughProxy = false)
         {
-            var courier = new CourierPhone(BackOfficeServer.Start("http://127.0.0.1:0"), Device.Start());
+            var server = BackOfficeServer.Start("http://127.0.0.1:0");
+            var courier = new CourierPhone(server, throughProxy ? HttpClient.DefaultProxy : null);
+            if (throughProxy)
+                HttpClient.DefaultProxy = new WebProxy(server.Url) { BypassProxyOnLocal = true };
+            courier.Phone = Device.Start();
             courier.Run("dialog Allow");
             return courier;
         }
 
         public string Run(string command) => Phone.Run(command);
+
+        /// <summary>
+        /// Waits (20 s at most) until the screen shows one of the texts, for the app's work that the
+        /// device does not see (its pauses, the database); answers the screen.
+        /// </summary>
+        public string WaitFor(params string[] texts)
+        {
+            var screen = Run("screen");
+            for (var i = 0; i < 40 && !texts.Any(screen.Contains); i++)
+                screen = Run("wait 500");
+            return screen;
+        }
 
         /// <summary>Switches the phone off and on again: the app starts from its stored files.</summary>
         public string Restart()
@@ -48,7 +72,8 @@ namespace EvroTix.Tests
             Run("type editText1 " + host);
             Run("type editText4 " + Port);
             Run("type editText2 " + key);
-            return Run("tap button1");
+            Run("tap button1");
+            return WaitFor("-- dialog --", "== OrganizationsActivity ==");
         }
 
         /// <summary>Connects with a one-organization key and logs in with the PIN: the orders screen.</summary>
@@ -70,6 +95,8 @@ namespace EvroTix.Tests
         {
             Phone?.Dispose();
             Server.Dispose();
+            if (_proxyBefore != null)
+                HttpClient.DefaultProxy = _proxyBefore;
         }
     }
 }
