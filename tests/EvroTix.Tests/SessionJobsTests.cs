@@ -155,6 +155,8 @@ namespace EvroTix.Tests
             var session = Assert.Single(courier.Server.State.Sessions);
             Assert.Equal((DemoOrganizationId, "transport"), (session.OrganizationId, session.Interface));
             Assert.Equal("api-ru.braratro.services", courier.Server.State.Requests("mobile/signin").Single().Host);
+            // The first sync of the new install brings the demo courier's order.
+            Assert.Contains("orderNumber TextView \"№ 9001\"", courier.WaitFor("№ 9001"));
         }
 
         [Fact]
