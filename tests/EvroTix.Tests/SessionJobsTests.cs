@@ -205,6 +205,12 @@ namespace EvroTix.Tests
             Assert.Contains("== LoginActivity ==", courier.Run("dialog " + Translate.WithoutSaving));
             Assert.False(Assert.Single(courier.Server.State.Sessions).Active);
             Assert.Single(courier.Server.State.Requests("mobile/signout"));
+
+            // The next courier sees nothing of the last one's (the sync still fails).
+            courier.TypePinAndLogIn("2468");
+            screen = courier.WaitFor("== OrdersActivity ==");
+            Assert.Contains("toolbar Toolbar \"Pavel Orlov\"", screen);
+            Assert.Contains("totalAmount TextView \"₽0.00\"", screen);
         }
     }
 }

@@ -394,6 +394,7 @@ namespace EvroTix.Core.ViewModels.OrdersPage
                 {
                     _repository.StopSync();
                     Orders = null;
+                    TotalAmount = 0;
                     _totalAmountRepository = 0;
                     _ordersRepository = null;
                     _repository.Logout();
