@@ -56,7 +56,7 @@ namespace EvroTix.Core.Infrastructure
             try
             {
                 // With no timeout given, the token is set to cancel after 30 seconds.
-                using var cts = new CancellationTokenSource(timeout ?? _defaultTimeout);
+                var cts = new CancellationTokenSource(timeout ?? _defaultTimeout);
                 return _strategy.Execute<O>(request, content, cts.Token);
             }
             catch (Exception ex)

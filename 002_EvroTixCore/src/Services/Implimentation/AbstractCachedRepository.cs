@@ -247,10 +247,11 @@ namespace EvroTix.Core.Services.Implimentation
             syncBundle.Updates = orderUpdatesList.ToArray();
             syncBundle.Locations = _locationsQueue;
 
-            // Records the ids of the queued updates before the request is sent. ClearQueues later
-            // removes only these ids, so an update queued while the sync is running stays in the
-            // queue for the next run.
-            _tempUpdates = _updatesQueue?.Select(x => x.Id).ToList();
+            // Records the ids of the updates this run sends (RefreshOrders sends the first one per
+            // order) and of those whose order is gone. ClearQueues later removes only these ids, so
+            // a later update of the same order, or one queued while the sync is running, stays in
+            // the queue for the next run.
+            _tempUpdates = snapshot.Updates.Where(x => (orderUpdatesList.FirstOrDefault(o => o.Item1.Id == x.OrderId)?.Item2 ?? x) == x).Select(x => x.Id).ToList();
             return await RefreshOrders(syncBundle);
         }
 

@@ -598,7 +598,7 @@ namespace EvroTix.Core.Services.Implimentation
 
 				foreach (var partialOrder in result.PartiallyDescOrders)
 				{
-					var toUpdate = _ordersDtos.First(o => o.DeliveryId == partialOrder.DeliveryId);
+					var toUpdate = _ordersDtos.FirstOrDefault(o => o.DeliveryId == partialOrder.DeliveryId);
 					if (toUpdate == null)
 					{
 						continue;

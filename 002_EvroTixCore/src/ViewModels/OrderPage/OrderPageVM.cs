@@ -395,7 +395,7 @@ namespace EvroTix.Core.ViewModels.OrderPage
                               $"Accuracy:({_locationService.Accuracy})\n" +
                               $"OrderLocationInfo:({Order.Location.Latitude.ToString(CultureInfo.InvariantCulture)}," +
                               $"{Order.Location.Longitude.ToString(CultureInfo.InvariantCulture)})\n" +
-                              $"RangeAroundAddressForCompleteDelivery:{_repository.DeliverySettings.AddressRange}\n" +
+                              $"RangeAroundAddressForCompleteDelivery:{_repository.DeliverySettings?.AddressRange}\n" +
                               $"IsValidateCourierLocationOnCompleteDelivery:{isValidateCourierLocationOnCompleteDelivery}\n";
 
             // New orders are refused regardless of the location settings.
