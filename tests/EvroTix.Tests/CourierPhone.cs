@@ -1,3 +1,5 @@
+using System.IO;
+using System.Text.RegularExpressions;
 using AndroidDevice;
 using BackOffice;
 using EvroTix.Core.Resources;
@@ -64,6 +66,30 @@ namespace EvroTix.Tests
             foreach (var digit in pin)
                 Run("tap key" + digit);
             return Run("tap loginButton");
+        }
+
+        /// <summary>
+        /// Waits a second at a time (at most <paramref name="seconds"/>) until <paramref name="done"/>
+        /// holds for the screen: the screen then.
+        /// </summary>
+        public string WaitUntil(Func<string, bool> done, int seconds = 30)
+        {
+            var screen = Run("screen");
+            for (var waited = 0; waited < seconds && !done(screen); waited++)
+                screen = Run("wait 1000");
+            return screen;
+        }
+
+        /// <summary>
+        /// Waits for the app's next sync with the back office (every 10 s here) to end, as its log
+        /// tells: the screen then.
+        /// </summary>
+        public string NextSync()
+        {
+            int Ended() => Regex.Matches(File.ReadAllText(Path.Combine(Phone.FilesDir, "evrotix.log")), @"\[BackgroundSync\] Update completed").Count;
+            var ended = Ended();
+            WaitUntil(_ => Ended() > ended);
+            return Run("screen");
         }
 
         public void Dispose()
