@@ -10,7 +10,7 @@ namespace EvroTix.Tests
 {
     public class SyncTests
     {
-        private static DeliveryOrderDto FullOrder(string id, string number, string status) => new DeliveryOrderDto
+        internal static DeliveryOrderDto FullOrder(string id, string number, string status) => new DeliveryOrderDto
         {
             DeliveryId = id,
             DeliveryNumber = number,
