@@ -1,6 +1,8 @@
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
+using System.Text.RegularExpressions;
 using AndroidDevice;
 using BackOffice;
 using EvroTix.Core.Resources;
@@ -47,13 +49,7 @@ namespace EvroTix.Tests
         /// Waits (20 s at most) until the screen shows one of the texts, for the app's work that the
         /// device does not see (its pauses, the database); answers the screen.
         /// </summary>
-        public string WaitFor(params string[] texts)
-        {
-            var screen = Run("screen");
-            for (var i = 0; i < 40 && !texts.Any(screen.Contains); i++)
-                screen = Run("wait 500");
-            return screen;
-        }
+        public string WaitFor(params string[] texts) => WaitUntil(screen => texts.Any(screen.Contains), 20);
 
         /// <summary>Switches the phone off and on again: the app starts from its stored files.</summary>
         public string Restart()
@@ -89,6 +85,30 @@ namespace EvroTix.Tests
             foreach (var digit in pin)
                 Run("tap key" + digit);
             return Run("tap loginButton");
+        }
+
+        /// <summary>
+        /// Waits a second at a time (at most <paramref name="seconds"/>) until <paramref name="done"/>
+        /// holds for the screen: the screen then.
+        /// </summary>
+        public string WaitUntil(Func<string, bool> done, int seconds = 30)
+        {
+            var screen = Run("screen");
+            for (var waited = 0; waited < seconds && !done(screen); waited++)
+                screen = Run("wait 1000");
+            return screen;
+        }
+
+        /// <summary>
+        /// Waits for the app's next sync with the back office (every 10 s here) to end, as its log
+        /// tells: the screen then.
+        /// </summary>
+        public string NextSync()
+        {
+            int Ended() => Regex.Matches(File.ReadAllText(Path.Combine(Phone.FilesDir, "evrotix.log")), @"\[BackgroundSync\] Update completed").Count;
+            var ended = Ended();
+            WaitUntil(_ => Ended() > ended);
+            return Run("screen");
         }
 
         public void Dispose()
