@@ -444,6 +444,7 @@ namespace EvroTix.Core.ViewModels.PaymentPage
             }
             else
             {
+                _paymentUpdate = new OrderUpdate { OrderId = Order.Id };
                 _paymentUpdate.Local = false;
                 _paymentUpdate.HasProblem = false;
                 _paymentUpdate.ProblemDescription = "";
