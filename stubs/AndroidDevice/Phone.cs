@@ -38,14 +38,18 @@ namespace AndroidDevice
         private long _activeRequests;
         private Application _app;
 
-        /// <summary>Called by Device in the phone's load context: the run and stop functions.</summary>
-        public static object[] Create(string filesDir)
+        /// <summary>
+        /// Called by Device in the phone's load context: the run, stop and kill functions. Kill
+        /// ends the app's process and answers what the system keeps of it, which Create takes to
+        /// start the next process.
+        /// </summary>
+        public static object[] Create(string filesDir, object keptOnProcessDeath)
         {
-            var phone = new Phone(filesDir);
-            return new object[] { (Func<string, string>)phone.Run, (Action)phone.Stop };
+            var phone = new Phone(filesDir, keptOnProcessDeath);
+            return new object[] { (Func<string, string>)phone.Run, (Action)phone.Stop, (Func<object>)phone.Kill };
         }
 
-        private Phone(string filesDir)
+        private Phone(string filesDir, object keptOnProcessDeath)
         {
             var folder = Path.GetDirectoryName(typeof(Phone).Assembly.Location);
             var package = Directory.GetDirectories(folder, "*.apk").Single();
@@ -69,6 +73,8 @@ namespace AndroidDevice
                 Application.Context = _app;
                 _app.SendStickyBroadcast(new Intent(Intent.ActionBatteryChanged).PutExtra("level", 80).PutExtra("scale", 100));
                 _app.OnCreate();
+                if (keptOnProcessDeath != null)
+                    _system.RestoreAfterProcessDeath(((List<(string, List<(string, string, int, Dictionary<string, object>, Dictionary<string, object>)>)>, List<string>, Dictionary<string, int>))keptOnProcessDeath);
                 _system.LaunchApp(_app);
                 return 0;
             });
@@ -86,6 +92,21 @@ namespace AndroidDevice
             Settle();
             _http.Dispose();
             _system.Dispose();
+        }
+
+        /// <summary>
+        /// Android ends the app's process while it is in the background (the screen on top stops
+        /// and saves its state first, as at the Home key): what the system keeps of it is answered.
+        /// </summary>
+        private object Kill()
+        {
+            var kept = _system.Invoke(() =>
+            {
+                _system.PressHome();
+                return _system.KeptOnProcessDeath();
+            });
+            Stop();
+            return kept;
         }
 
         /// <summary>One command, then the screen once the app has settled.</summary>
@@ -209,7 +230,7 @@ namespace AndroidDevice
                     Thread.Sleep(int.Parse(Arg(1), CultureInfo.InvariantCulture));
                     break;
                 default:
-                    throw new CommandException($"unknown command '{words[0]}': screen, tap, type, check, item, back, up, home, launch, dialog, location, network, notification, wait, quit");
+                    throw new CommandException($"unknown command '{words[0]}': screen, tap, type, check, item, back, up, home, launch, kill, dialog, location, network, notification, wait, quit");
             }
         }
 
@@ -380,6 +401,9 @@ namespace AndroidDevice
             {
                 var camera = map.CameraPosition;
                 screen.Append(' ', depth * 2).AppendLine(FormattableString.Invariant($"map: camera {camera.Target.Latitude:0.#####},{camera.Target.Longitude:0.#####} zoom {camera.Zoom:0.#}"));
+                // The my-location layer shows the device's last fix.
+                if (map.MyLocationEnabled && Service<LocationManager>(Context.LocationService).GetLastKnownLocation(LocationManager.GpsProvider) is { } me)
+                    screen.Append(' ', depth * 2).AppendLine(FormattableString.Invariant($"my location at {me.Latitude:0.#####},{me.Longitude:0.#####}"));
                 foreach (var marker in map.Markers)
                     screen.Append(' ', depth * 2).AppendLine(FormattableString.Invariant(
                         $"marker \"{OneLine(marker.Title)}\" \"{OneLine(marker.Snippet)}\" at {marker.Position.Latitude:0.#####},{marker.Position.Longitude:0.#####} {(marker.Icon.Hue == 0 ? "red" : "green")}"));

@@ -21,15 +21,24 @@ namespace EvroTix.Tests
             Phone = phone;
         }
 
-        /// <summary>The app started on a new phone, the location permission allowed.</summary>
-        public static CourierPhone Start()
+        /// <summary>The app started on a new phone, the location permission allowed; the back office from its data file, or another.</summary>
+        public static CourierPhone Start(string dataFile = null)
         {
-            var courier = new CourierPhone(BackOfficeServer.Start("http://127.0.0.1:0"), Device.Start());
+            var courier = new CourierPhone(BackOfficeServer.Start("http://127.0.0.1:0", dataFile), Device.Start());
             courier.Run("dialog Allow");
             return courier;
         }
 
         public string Run(string command) => Phone.Run(command);
+
+        /// <summary>The screen once it shows the text (a sync brings it), checked each second for at most the given seconds.</summary>
+        public string WaitFor(string text, int seconds = 30)
+        {
+            var screen = Run("screen");
+            for (var i = 0; i < seconds && !screen.Contains(text); i++)
+                screen = Run("wait 1000");
+            return screen;
+        }
 
         /// <summary>Switches the phone off and on again: the app starts from its stored files.</summary>
         public string Restart()
@@ -40,21 +49,26 @@ namespace EvroTix.Tests
             return Run("screen");
         }
 
-        /// <summary>Settings: a custom server address on this back office with the given key, then save.</summary>
-        public string Connect(string key, string host = "http://127.0.0.1")
+        /// <summary>
+        /// Settings: a custom server address on this back office with the given key, the other
+        /// settings' commands (e.g. "type editText3 NUMBER" for the call centre), then save.
+        /// </summary>
+        public string Connect(string key, string host = "http://127.0.0.1", string[] settings = null)
         {
             Assert.Contains("== SettingsActivity ==", Run("tap settingsButton"));
             Run("item addressTypeSpinner 2");
             Run("type editText1 " + host);
             Run("type editText4 " + Port);
             Run("type editText2 " + key);
+            foreach (var command in settings ?? new string[0])
+                Run(command);
             return Run("tap button1");
         }
 
         /// <summary>Connects with a one-organization key and logs in with the PIN: the orders screen.</summary>
-        public string LogIn(string pin = "1234", string key = "single-org-key")
+        public string LogIn(string pin = "1234", string key = "single-org-key", string[] settings = null)
         {
-            Assert.Contains(Translate.Connected, Connect(key));
+            Assert.Contains(Translate.Connected, Connect(key, settings: settings));
             Run("dialog " + Translate.Ok);
             return TypePinAndLogIn(pin);
         }
@@ -64,6 +78,13 @@ namespace EvroTix.Tests
             foreach (var digit in pin)
                 Run("tap key" + digit);
             return Run("tap loginButton");
+        }
+
+        /// <summary>The orders screen's logout, confirmed: the login page.</summary>
+        public string LogOut()
+        {
+            Run("up");
+            return Run("dialog " + Translate.Yes);
         }
 
         public void Dispose()

@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Threading.Tasks;
 using EvroTix.Core;
@@ -117,5 +119,24 @@ namespace EvroTix.Tests
         protected override void StartSyncNative() { }
         protected override void StopSyncNative() { }
         public override void QueueSync() { }
+    }
+
+    /// <summary>
+    /// An interface whose members the test answers by name (get_X, add_E, M); any other member
+    /// throws.
+    /// </summary>
+    public class FakeInterface : DispatchProxy
+    {
+        private Dictionary<string, Func<object[], object>> _members;
+
+        public static T Of<T>(params (string member, Func<object[], object> answer)[] members)
+        {
+            var fake = DispatchProxy.Create(typeof(T), typeof(FakeInterface));
+            ((FakeInterface)fake)._members = members.ToDictionary(m => m.member, m => m.answer);
+            return (T)fake;
+        }
+
+        protected override object Invoke(MethodInfo method, object[] args)
+            => _members.TryGetValue(method.Name, out var answer) ? answer(args) : throw new NotSupportedException(method.Name);
     }
 }
