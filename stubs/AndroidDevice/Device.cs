@@ -14,14 +14,21 @@ namespace AndroidDevice
     /// </summary>
     public sealed class Device : IDisposable
     {
-        private readonly Func<string, string> _run;
-        private readonly Action _stop;
+        private Func<string, string> _run;
+        private Action _stop;
+        private Func<object> _kill;
 
-        private Device(string filesDir, Func<string, string> run, Action stop)
+        private Device(string filesDir, object[] parts)
         {
             FilesDir = filesDir;
-            _run = run;
-            _stop = stop;
+            Take(parts);
+        }
+
+        private void Take(object[] parts)
+        {
+            _run = (Func<string, string>)parts[0];
+            _stop = (Action)parts[1];
+            _kill = (Func<object>)parts[2];
         }
 
         /// <summary>The app's files folder (its database and log).</summary>
@@ -31,12 +38,17 @@ namespace AndroidDevice
         public static Device Start(string filesDir = null)
         {
             filesDir = filesDir == null ? Directory.CreateTempSubdirectory("android-device-").FullName : Directory.CreateDirectory(filesDir).FullName;
+            return new Device(filesDir, Boot(filesDir, null));
+        }
+
+        /// <summary>The app's process in a load context of its own; after a process death, with what the system kept of the last one.</summary>
+        private static object[] Boot(string filesDir, object keptOnProcessDeath)
+        {
             var context = new PhoneLoadContext(Path.GetDirectoryName(typeof(Device).Assembly.Location));
             var phone = context.LoadFromAssemblyPath(typeof(Device).Assembly.Location).GetType("AndroidDevice.Phone");
             try
             {
-                var parts = (object[])phone.GetMethod("Create").Invoke(null, new object[] { filesDir });
-                return new Device(filesDir, (Func<string, string>)parts[0], (Action)parts[1]);
+                return (object[])phone.GetMethod("Create").Invoke(null, new object[] { filesDir, keptOnProcessDeath });
             }
             catch (TargetInvocationException e)
             {
@@ -45,8 +57,18 @@ namespace AndroidDevice
             }
         }
 
-        /// <summary>Runs one command (screen, tap ID, type ID TEXT, ...) and answers the screen after it.</summary>
-        public string Run(string command) => _run(command);
+        /// <summary>
+        /// Runs one command (screen, tap ID, type ID TEXT, ...) and answers the screen after it.
+        /// "kill": Android kills the app's process in the background and the app is opened again;
+        /// a new process (load context) starts and the top screen is recreated from its saved state.
+        /// </summary>
+        public string Run(string command)
+        {
+            if (command.Trim() != "kill")
+                return _run(command);
+            Take(Boot(FilesDir, _kill()));
+            return _run("screen");
+        }
 
         /// <summary>Switches the phone off; the app's threads stop getting UI work.</summary>
         public void Dispose() => _stop();

@@ -1,4 +1,4 @@
-// Stand-in for Android's activity manager: starts and finishes the app's activities in tasks, with launch modes, NoHistory and ClearTask|NewTask.
+// Stand-in for Android's activity manager: starts and finishes the app's activities in tasks, with launch modes, NoHistory and ClearTask|NewTask, and recreates them from their saved state after the process dies.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -12,11 +12,15 @@ namespace Android.Runtime
 {
 	public sealed partial class AndroidSystem
 	{
-		enum State { Created, Started, Resumed, Paused, Stopped, Destroyed }
+		// Saved: the process died; only the intent and the saved state are left until it is shown again.
+		enum State { Created, Started, Resumed, Paused, Stopped, Destroyed, Saved }
 
 		sealed class Record
 		{
 			public Activity Activity;
+			public Type Type;
+			public Intent Intent;
+			public Bundle SavedState;
 			public ActivityAttribute Info;
 			public TaskRecord Task;
 			public State State;
@@ -43,7 +47,7 @@ namespace Android.Runtime
 		public Activity Top => TopRecord?.Activity;
 
 		/// <summary>Every live activity, the one on the screen last.</summary>
-		public IReadOnlyList<Activity> BackStack => tasks.SelectMany (t => t.Records).Select (r => r.Activity).ToList ();
+		public IReadOnlyList<Activity> BackStack => tasks.SelectMany (t => t.Records).Where (r => r.Activity != null).Select (r => r.Activity).ToList ();
 
 		Record TopRecord => tasks.Last ().Records.LastOrDefault ();
 
@@ -122,7 +126,7 @@ namespace Android.Runtime
 			var flags = intent.Flags;
 			TaskRecord task;
 			if (info.LaunchMode == LaunchMode.SingleTask || info.LaunchMode == LaunchMode.SingleInstance) {
-				var existing = tasks.SelectMany (t => t.Records).LastOrDefault (r => r.Activity.GetType () == type && !r.Activity.IsFinishing);
+				var existing = tasks.SelectMany (t => t.Records).LastOrDefault (r => r.Type == type && r.Activity?.IsFinishing != true);
 				if (existing != null) {
 					Deliver (existing, intent, existing.Task.Records.SkipWhile (r => r != existing).Skip (1).ToList ());
 					return;
@@ -138,7 +142,7 @@ namespace Android.Runtime
 				? task.Records.AsEnumerable ().Reverse ().ToList () : new List<Record> ();
 			var taskTop = task.Records.LastOrDefault ();
 			if (cleared.Count == 0 && (info.LaunchMode == LaunchMode.SingleTop || (flags & ActivityFlags.SingleTop) != 0)
-				&& taskTop != null && taskTop.Activity.GetType () == type && !taskTop.Activity.IsFinishing) {
+				&& taskTop != null && taskTop.Type == type && taskTop.Activity?.IsFinishing != true) {
 				Deliver (taskTop, intent, new List<Record> ());
 				return;
 			}
@@ -157,7 +161,7 @@ namespace Android.Runtime
 				throw;
 			}
 			activity.Intent = intent;
-			var created = new Record { Activity = activity, Info = info, Task = task };
+			var created = new Record { Activity = activity, Type = type, Intent = intent, Info = info, Task = task };
 			task.Records.Add (created);
 			ToFront (task);
 			try {
@@ -177,7 +181,7 @@ namespace Android.Runtime
 				throw;
 			}
 
-			if (previous != null && previous != TopRecord && !previous.Activity.IsFinishing) {
+			if (previous != null && previous != TopRecord && previous.Activity?.IsFinishing != true) {
 				if (previous.Info.NoHistory) {
 					Remove (previous);
 					End (previous);
@@ -201,9 +205,10 @@ namespace Android.Runtime
 			foreach (var record in above)
 				Remove (record);
 			ToFront (target.Task);
+			Recreate (target);
 			target.Activity.PerformNewIntent (intent);
 			ResumeTop ();
-			if (previous != null && previous != target && !previous.Activity.IsFinishing) {
+			if (previous != null && previous != target && previous.Activity?.IsFinishing != true) {
 				if (previous.Info.NoHistory) {
 					Remove (previous);
 					End (previous);
@@ -235,7 +240,7 @@ namespace Android.Runtime
 
 		void Remove (Record record)
 		{
-			record.Activity.MarkFinishing ();
+			record.Activity?.MarkFinishing ();
 			record.Task.Records.Remove (record);
 			if (record.Task.Records.Count == 0)
 				tasks.Remove (record.Task);
@@ -244,7 +249,10 @@ namespace Android.Runtime
 		void ResumeTop ()
 		{
 			var top = TopRecord;
-			if (top == null || top.State == State.Resumed || PendingPermissionRequest?.Activity == top.Activity)
+			if (top == null || top.State == State.Resumed)
+				return;
+			Recreate (top);
+			if (PendingPermissionRequest?.Activity == top.Activity)
 				return;
 			if (top.State == State.Stopped) {
 				top.Activity.PerformRestart ();
@@ -268,7 +276,8 @@ namespace Android.Runtime
 			if (record.State == State.Resumed)
 				Pause (record);
 			if (record.State == State.Paused || record.State == State.Started) {
-				record.Activity.PerformSaveInstanceState (new Bundle ());
+				record.SavedState = new Bundle ();
+				record.Activity.PerformSaveInstanceState (record.SavedState);
 				record.Activity.PerformStop ();
 				record.State = State.Stopped;
 			}
@@ -279,6 +288,10 @@ namespace Android.Runtime
 		{
 			if (record.State == State.Destroyed)
 				return;
+			if (record.State == State.Saved) {
+				record.State = State.Destroyed;
+				return;
+			}
 			if (record.State == State.Resumed)
 				Pause (record);
 			if (record.State == State.Paused || record.State == State.Started) {
@@ -306,6 +319,74 @@ namespace Android.Runtime
 				Pause (record);
 			else if (!paused && record == TopRecord)
 				ResumeTop ();
+		}
+
+		/// <summary>
+		/// An activity of a process that died comes back as Android brings it back: a new instance
+		/// with its intent, created with its saved state, started, then given that state again.
+		/// </summary>
+		void Recreate (Record record)
+		{
+			if (record.State != State.Saved)
+				return;
+			record.Activity = (Activity) Activator.CreateInstance (record.Type);
+			record.Activity.Intent = record.Intent;
+			record.Activity.PerformCreate (record.SavedState);
+			record.State = State.Created;
+			record.Activity.PerformStart ();
+			record.State = State.Started;
+			record.Activity.PerformRestoreInstanceState (record.SavedState);
+		}
+
+		/// <summary>
+		/// What the system keeps of the app when its process dies (the activity on the screen must
+		/// have stopped): each task's activities, bottom first, with their intents and saved
+		/// states, and the answers to the runtime permissions; in framework types only, for the
+		/// system of the next process. On the UI thread.
+		/// </summary>
+		public (List<(string affinity, List<(string type, string action, int flags, Dictionary<string, object> extras, Dictionary<string, object> state)> activities)> tasks, List<string> granted, Dictionary<string, int> denials) KeptOnProcessDeath ()
+		{
+			lock (gate)
+				return (tasks.Where (t => t != home).Select (t => (t.Affinity, t.Records.Select (r => (r.Type.FullName, r.Intent.Action, (int) r.Intent.Flags,
+					Values (r.Intent.Extras), Values (r.SavedState))).ToList ())).ToList (), granted.ToList (), new Dictionary<string, int> (denials));
+		}
+
+		static Dictionary<string, object> Values (Bundle bundle)
+			=> bundle?.KeySet ().ToDictionary (k => k, k => bundle.Get (k)) ?? new Dictionary<string, object> ();
+
+		/// <summary>
+		/// What a dead process left (KeptOnProcessDeath): its tasks go behind the home screen, and
+		/// each activity is made when it is shown again. Before the app starts.
+		/// </summary>
+		public void RestoreAfterProcessDeath ((List<(string affinity, List<(string type, string action, int flags, Dictionary<string, object> extras, Dictionary<string, object> state)> activities)> tasks, List<string> granted, Dictionary<string, int> denials) kept)
+		{
+			lock (gate) {
+				granted.UnionWith (kept.granted);
+				foreach (var (permission, count) in kept.denials)
+					denials [permission] = count;
+			}
+			foreach (var (affinity, activities) in kept.tasks) {
+				var task = new TaskRecord (affinity);
+				foreach (var a in activities) {
+					var type = AppAssembly.GetType (a.type, true);
+					var intent = new Intent (Application.Context, type).SetAction (a.action).SetFlags ((ActivityFlags) a.flags);
+					foreach (var (key, value) in a.extras)
+						switch (value) {
+						case int i: intent.PutExtra (key, i); break;
+						case bool b: intent.PutExtra (key, b); break;
+						default: intent.PutExtra (key, (string) value); break;
+						}
+					var state = new Bundle ();
+					foreach (var (key, value) in a.state)
+						switch (value) {
+						case int i: state.PutInt (key, i); break;
+						case bool b: state.PutBoolean (key, b); break;
+						default: state.PutString (key, (string) value); break;
+						}
+					task.Records.Add (new Record { Type = type, Intent = intent, SavedState = state, Info = type.GetCustomAttribute<ActivityAttribute> (), Task = task, State = State.Saved });
+				}
+				tasks.Insert (tasks.Count - 1, task);
+			}
 		}
 
 		/// <summary>
