@@ -123,8 +123,10 @@ namespace EvroTix.Droid.Services
         }
 
         /// <summary>
-        /// Opens the navigator app with a route to the point. Throws when that app is not installed,
-        /// so the caller can say it could not be opened.
+        /// Opens the navigator app with a route to the point. The default one is the built-in
+        /// navigator, reached by an implicit intent; the others are asked for by package, so
+        /// starting one that is not installed throws ActivityNotFoundException and the caller can
+        /// say it could not be opened.
         /// </summary>
         public void Navigate(NavigateServiceType service, Location location)
         {
@@ -136,14 +138,12 @@ namespace EvroTix.Droid.Services
                 NavigateServiceType.Gis => ("ru.dublgis.dgismobile", $"dgis://2gis.ru/routeSearch/rsType/car/to/{lon},{lat}"),
                 NavigateServiceType.Waze => ("com.waze", $"https://waze.com/ul?ll={lat},{lon}&navigate=yes"),
                 NavigateServiceType.YandexMaps => ("ru.yandex.yandexmaps", $"yandexmaps://maps.yandex.ru/?rtext=~{lat},{lon}&rtt=auto"),
-                _ => ("com.google.android.apps.maps", $"google.navigation:q={lat},{lon}"),
+                _ => (null, $"google.navigation:q={lat},{lon}"),
             };
 
-            if (!AndroidExtentions.IsAppInstalled(package))
-                throw new ActivityNotFoundException($"{package} is not installed");
-
             var intent = new Intent(Intent.ActionView, Android.Net.Uri.Parse(uri));
-            intent.SetPackage(package);
+            if (package != null)
+                intent.SetPackage(package);
             intent.AddFlags(ActivityFlags.NewTask);
             Application.Context.StartActivity(intent);
         }

@@ -151,7 +151,8 @@ namespace MvvmCross.Platforms.Android.Views
     }
 
     /// <summary>
-    /// Shows its layout (if any) while the setup runs, then starts the app (IMvxAppStart) once.
+    /// Shows its layout (if any) while the setup runs, then starts the app (IMvxAppStart) once;
+    /// started again once the app start has run, it finishes itself, as MvvmCross 7's does.
     /// </summary>
     public abstract class MvxSplashScreenActivity : MvxActivity
     {
@@ -171,6 +172,8 @@ namespace MvvmCross.Platforms.Android.Views
             var appStart = Mvx.IoCProvider.Resolve<IMvxAppStart>();
             if (!appStart.IsStarted)
                 _ = StartAsync(appStart);
+            else
+                Finish();
         }
 
         private static async Task StartAsync(IMvxAppStart appStart)
