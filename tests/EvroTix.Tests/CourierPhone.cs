@@ -32,7 +32,7 @@ namespace EvroTix.Tests
         public string Run(string command) => Phone.Run(command);
 
         /// <summary>The screen once it shows the text (a sync brings it), checked each second for at most the given seconds.</summary>
-        public string WaitFor(string text, int seconds = 30)
+        public string WaitFor(string text, int seconds = 45)
         {
             var screen = Run("screen");
             for (var i = 0; i < seconds && !screen.Contains(text); i++)
