@@ -68,7 +68,9 @@ namespace EvroTix.Tests
         /// <summary>Connects with a one-organization key and logs in with the PIN: the orders screen.</summary>
         public string LogIn(string pin = "1234", string key = "single-org-key", string[] settings = null)
         {
-            Assert.Contains(Translate.Connected, Connect(key, settings: settings));
+            Connect(key, settings: settings);
+            // The answer comes after the device has settled when the machine is slow.
+            Assert.Contains(Translate.Connected, WaitFor(Translate.Connected, 20));
             Run("dialog " + Translate.Ok);
             return TypePinAndLogIn(pin);
         }
@@ -84,6 +86,7 @@ namespace EvroTix.Tests
         public string LogOut()
         {
             Run("up");
+            WaitFor(Translate.ExitQuestion, 10);
             return Run("dialog " + Translate.Yes);
         }
 
