@@ -28,13 +28,13 @@ namespace EvroTix.Tests
         }
 
         /// <summary>
-        /// The app started on a new phone, the location permission allowed. Through the proxy, the
-        /// fixed https hosts (presets, demo) reach this back office: the setting is process-wide and
-        /// goes back at Dispose.
+        /// The app started on a new phone, the location permission allowed; the back office from its
+        /// data file, or another. Through the proxy, the fixed https hosts (presets, demo) reach this
+        /// back office: the setting is process-wide and goes back at Dispose.
         /// </summary>
-        public static CourierPhone Start(bool throughProxy = false)
+        public static CourierPhone Start(bool throughProxy = false, string dataFile = null)
         {
-            var server = BackOfficeServer.Start("http://127.0.0.1:0");
+            var server = BackOfficeServer.Start("http://127.0.0.1:0", dataFile);
             var courier = new CourierPhone(server, throughProxy ? HttpClient.DefaultProxy : null);
             if (throughProxy)
                 HttpClient.DefaultProxy = new WebProxy(server.Url) { BypassProxyOnLocal = true };
@@ -46,10 +46,11 @@ namespace EvroTix.Tests
         public string Run(string command) => Phone.Run(command);
 
         /// <summary>
-        /// Waits (20 s at most) until the screen shows one of the texts, for the app's work that the
-        /// device does not see (its pauses, the database); answers the screen.
+        /// Waits (45 s at most: a sync interval and a slow sync) until the screen shows one of the
+        /// texts, for the app's work that the device does not see (its pauses, the database, a
+        /// sync); answers the screen.
         /// </summary>
-        public string WaitFor(params string[] texts) => WaitUntil(screen => texts.Any(screen.Contains), 20);
+        public string WaitFor(params string[] texts) => WaitUntil(screen => texts.Any(screen.Contains), 45);
 
         /// <summary>Switches the phone off and on again: the app starts from its stored files.</summary>
         public string Restart()
@@ -60,22 +61,27 @@ namespace EvroTix.Tests
             return Run("screen");
         }
 
-        /// <summary>Settings: a custom server address on this back office with the given key, then save.</summary>
-        public string Connect(string key, string host = "http://127.0.0.1")
+        /// <summary>
+        /// Settings: a custom server address on this back office with the given key, the other
+        /// settings' commands (e.g. "type editText3 NUMBER" for the call centre), then save.
+        /// </summary>
+        public string Connect(string key, string host = "http://127.0.0.1", string[] settings = null)
         {
             Assert.Contains("== SettingsActivity ==", Run("tap settingsButton"));
             Run("item addressTypeSpinner 2");
             Run("type editText1 " + host);
             Run("type editText4 " + Port);
             Run("type editText2 " + key);
+            foreach (var command in settings ?? new string[0])
+                Run(command);
             Run("tap button1");
             return WaitFor("-- dialog --", "== OrganizationsActivity ==");
         }
 
         /// <summary>Connects with a one-organization key and logs in with the PIN: the orders screen.</summary>
-        public string LogIn(string pin = "1234", string key = "single-org-key")
+        public string LogIn(string pin = "1234", string key = "single-org-key", string[] settings = null)
         {
-            Assert.Contains(Translate.Connected, Connect(key));
+            Assert.Contains(Translate.Connected, Connect(key, settings: settings));
             Run("dialog " + Translate.Ok);
             return TypePinAndLogIn(pin);
         }
@@ -85,6 +91,29 @@ namespace EvroTix.Tests
             foreach (var digit in pin)
                 Run("tap key" + digit);
             return Run("tap loginButton");
+        }
+
+        /// <summary>Taps the order's row in the orders list: its order screen.</summary>
+        public string Open(string number)
+        {
+            var row = Regex.Matches(Run("screen"), @"\[(\d+)\]\s+statusStrip LinearLayout\s+orderNumber TextView ""№ (\d+)""")
+                .First(m => m.Groups[2].Value == number).Groups[1].Value;
+            return Run("item ordersRecyclerView " + row);
+        }
+
+        /// <summary>Back until the orders list shows.</summary>
+        public void BackToList()
+        {
+            for (var i = 0; i < 3 && !Run("screen").Contains("== OrdersActivity =="); i++)
+                Run("back");
+        }
+
+        /// <summary>The orders screen's logout, confirmed: the login page.</summary>
+        public string LogOut()
+        {
+            Run("up");
+            WaitFor(Translate.ExitQuestion);
+            return Run("dialog " + Translate.Yes);
         }
 
         /// <summary>

@@ -1,8 +1,5 @@
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Http;
-using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using EvroTix.Core;
 using EvroTix.Core.Domain;
@@ -214,38 +211,29 @@ namespace EvroTix.Tests
         }
 
         /// <summary>
-        /// Ivan Petrov on the transport interface (a custom address on braratro.services, port 80,
-        /// through the back office as a proxy), his orders listed. With syvaVioOn the stored
-        /// settings have the card SDK switched on, as a saved setting would.
+        /// Ivan Petrov on the transport interface (a custom address on braratro.services, through
+        /// the back office as a proxy), his orders listed. With syvaVioOn the stored settings have
+        /// the card SDK switched on, as a saved setting would.
         /// </summary>
-        private static TransportPhone TransportCourier(bool syvaVioOn = false)
+        private static CourierPhone TransportCourier(bool syvaVioOn = false)
         {
-            var proxy = HttpClient.DefaultProxy;
-            var courier = CourierPhone.Start();
-            HttpClient.DefaultProxy = new WebProxy(courier.Server.Url) { BypassProxyOnLocal = true };
-            var phone = new TransportPhone(courier, proxy);
+            var courier = CourierPhone.Start(throughProxy: true);
             try
             {
-                Assert.Contains("== SettingsActivity ==", phone.Run("tap settingsButton"));
-                phone.Run("item addressTypeSpinner 2");
-                phone.Run("type editText1 http://api-ru.braratro.services");
-                phone.Run("type editText4 80");
-                phone.Run("type editText2 single-org-key");
-                Assert.Contains(Translate.Connected, phone.Run("tap button1"));
-                phone.Run("dialog " + Translate.Ok);
+                Assert.Contains(Translate.Connected, courier.Connect("single-org-key", "http://api-ru.braratro.services"));
+                courier.Run("dialog " + Translate.Ok);
                 if (syvaVioOn)
                 {
                     StoreSyvaVioOn(courier.Phone.FilesDir);
                     courier.Restart();
-                    courier.Run("dialog Allow");
                 }
                 courier.TypePinAndLogIn("1234");
-                Assert.Contains("№ 1003", phone.Until("№ 1003"));
-                return phone;
+                Assert.Contains("№ 1003", courier.WaitFor("№ 1003"));
+                return courier;
             }
             catch
             {
-                phone.Dispose();
+                courier.Dispose();
                 throw;
             }
         }
@@ -256,57 +244,11 @@ namespace EvroTix.Tests
             var key = typeof(SettingsBundle).ToString();
             var row = db.Table<CacheModel>().First(x => x.Type == key);
             var settings = JsonConvert.DeserializeObject<SettingsBundle>(row.Data);
-            // The organization chosen in the settings is kept only with a session: stored with them here.
-            settings.Department = new Department { Id = "a1000000-0000-4000-8000-000000000001", Name = "EvroTix Pizza Central", CurrencyIsoName = "RUB" };
             settings.IsiBoxEnabled = true;
             settings.SyvaVioLogin = "courier@example.test";
             settings.SyvaVioPassword = "secret";
             row.Data = JsonConvert.SerializeObject(settings);
             db.Update(row);
-        }
-
-        private sealed class TransportPhone : IDisposable
-        {
-            private readonly CourierPhone _courier;
-            private readonly IWebProxy _proxy;
-
-            public TransportPhone(CourierPhone courier, IWebProxy proxy)
-            {
-                _courier = courier;
-                _proxy = proxy;
-            }
-
-            public BackOffice.BackOfficeServer Server => _courier.Server;
-
-            public string Run(string command) => _courier.Run(command);
-
-            public string Until(string text)
-            {
-                var screen = Run("screen");
-                for (var i = 0; i < 20 && !screen.Contains(text); i++)
-                    screen = Run("wait 500");
-                return screen;
-            }
-
-            public void BackToList()
-            {
-                for (var i = 0; i < 3 && !Run("screen").Contains("== OrdersActivity =="); i++)
-                    Run("back");
-            }
-
-            /// <summary>Taps the order's row in the list: its order screen.</summary>
-            public string Open(string number)
-            {
-                var row = Regex.Matches(Run("screen"), @"\[(\d+)\]\s+statusStrip LinearLayout\s+orderNumber TextView ""№ (\d+)""")
-                    .First(m => m.Groups[2].Value == number).Groups[1].Value;
-                return Run("item ordersRecyclerView " + row);
-            }
-
-            public void Dispose()
-            {
-                _courier.Dispose();
-                HttpClient.DefaultProxy = _proxy;
-            }
         }
 
         private static PaymentPageVM PaymentPage()

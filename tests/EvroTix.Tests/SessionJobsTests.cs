@@ -81,7 +81,8 @@ namespace EvroTix.Tests
             courier.Run("type editText1 http://127.0.0.1");
             courier.Run("type editText4 " + courier.Port);
             courier.Run("network off");
-            Assert.Contains(Alert(Translate.NetworkUnavailable), courier.Run("tap button1"));
+            courier.Run("tap button1");
+            Assert.Contains(Alert(Translate.NetworkUnavailable), courier.WaitFor(Alert(Translate.NetworkUnavailable)));
             courier.Run("dialog " + Translate.Ok);
             courier.Run("network on");
 
