@@ -174,7 +174,7 @@ namespace EvroTix.Tests
             // The payment service never authorises.
             courier.Run("type Login courier@example.test");
             courier.Run("tap fab");
-            screen = courier.Run("wait 1500");
+            screen = courier.WaitFor(Translate.AuthorisationError);
             Assert.Contains($"title TextView \"{Translate.AuthorisationError}\"", screen);
             Assert.Contains($"message TextView \"{Translate.UndefinedNetworkError}\"", screen);
             courier.Run("dialog " + Translate.Ok);
@@ -196,10 +196,11 @@ namespace EvroTix.Tests
             courier.Run("tap payOrderDefaultTextView");
             courier.Run("type CashEntry 1080");
 
-            var screen = courier.Run("tap PaymentButton");
-            Assert.Contains($"title TextView \"{Translate.SoftposPayment}\"", screen);
-            Assert.Contains($"message TextView \"{Translate.syvaVio_CashPaying}\"", screen);
-            screen = courier.Run("wait 1500");
+            // The dialog starts the SDK's payment (it shows a moment, too short for the screen to
+            // be sure to catch it), then gives way to the app's authorisation error.
+            courier.Run("tap PaymentButton");
+            var screen = courier.WaitFor(Translate.AuthorisationError);
+            Assert.Contains("[syvaVio] [OnStart] Start syvavio paying", File.ReadAllText(Path.Combine(courier.Phone.FilesDir, "evrotix.log")));
             Assert.DoesNotContain(Translate.SoftposPayment, screen);
             Assert.Contains($"title TextView \"{Translate.AuthorisationError}\"", screen);
             Assert.Contains($"message TextView \"{Translate.UndefinedNetworkError}\"", screen);
