@@ -130,13 +130,13 @@ namespace EvroTix.Tests
 
         /// <summary>
         /// Waits for the app's next sync with the back office (every 10 s here) to end, as its log
-        /// tells: the screen then.
+        /// tells; one already running when this is called does not count: the screen then.
         /// </summary>
         public string NextSync()
         {
-            int Ended() => Regex.Matches(File.ReadAllText(Path.Combine(Phone.FilesDir, "evrotix.log")), @"\[BackgroundSync\] Update completed").Count;
-            var ended = Ended();
-            WaitUntil(_ => Ended() > ended);
+            int Count(string line) => Regex.Matches(File.ReadAllText(Path.Combine(Phone.FilesDir, "evrotix.log")), Regex.Escape("[BackgroundSync] " + line)).Count;
+            var started = Count("Updating");
+            WaitUntil(_ => Count("Update completed") > started, 45);
             return Run("screen");
         }
 
