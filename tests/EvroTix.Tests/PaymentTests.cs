@@ -28,7 +28,7 @@ namespace EvroTix.Tests
         [Fact]
         public async Task The_amount_due_is_the_sum_less_external_bonus_and_prepay_payments()
         {
-            var page = PaymentPage();
+            var page = await PaymentPage();
             page.Prepare(new Order
             {
                 Id = "a",
@@ -51,9 +51,9 @@ namespace EvroTix.Tests
         }
 
         [Fact]
-        public void Too_little_is_refused_the_card_is_cut_to_the_amount_and_cash_gives_the_change()
+        public async Task Too_little_is_refused_the_card_is_cut_to_the_amount_and_cash_gives_the_change()
         {
-            var page = PaymentPage();
+            var page = await PaymentPage();
             page.Amount = 1000;
 
             page.Cash = 500;
@@ -252,33 +252,12 @@ namespace EvroTix.Tests
             db.Update(row);
         }
 
-        private static PaymentPageVM PaymentPage()
+        private static async Task<PaymentPageVM> PaymentPage()
         {
-            var ioc = MvxIoCProvider.Initialize();
-            ioc.RegisterSingleton<IApiService>(new FakeApiService
-            {
-                PaymentTypes = new[] { Cash, Online, Bonus, Prepay }.Select(t => t.ConvertToDtoWithKind()).ToArray()
-            });
-            ioc.RegisterSingleton<IServiceSettings>(new FakeSettings());
-            ioc.RegisterSingleton<IDialogService>(new FakeDialogService());
-            ioc.RegisterSingleton<IDeviceService>((IDeviceService)null);
-            ioc.RegisterSingleton<IStoreService>((IStoreService)null);
-            ioc.RegisterSingleton<ILocationService>((ILocationService)null);
-            ioc.RegisterSingleton<INtpTimeService>((INtpTimeService)null);
-            ioc.RegisterSingleton<INetworkManager>((INetworkManager)null);
-            var repository = new PaymentRepository();
+            var api = new FakeApiService { PaymentTypes = new[] { Cash, Online, Bonus, Prepay }.Select(t => t.ConvertToDtoWithKind()).ToArray() };
+            var repository = await TestCachedRepository.SignIn(api, new DeliverySettings());
             repository.UpdatePaymentTypes();
-            ioc.RegisterSingleton<ICachedRepository>(repository);
             return new PaymentPageVM(null);
-        }
-
-        private class PaymentRepository : AbstractCachedRepository
-        {
-            public PaymentRepository() => Department = new Department { Id = TestRepository.OrganizationId };
-
-            protected override Task<Location> GeocodeAddress(string address) => Task.FromResult(Location.Unknown);
-            protected override void StartSyncNative() { }
-            protected override void StopSyncNative() { }
         }
     }
 }
