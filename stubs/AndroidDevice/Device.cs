@@ -46,15 +46,7 @@ namespace AndroidDevice
         {
             var context = new PhoneLoadContext(Path.GetDirectoryName(typeof(Device).Assembly.Location));
             var phone = context.LoadFromAssemblyPath(typeof(Device).Assembly.Location).GetType("AndroidDevice.Phone");
-            try
-            {
-                return (object[])phone.GetMethod("Create").Invoke(null, new object[] { filesDir, keptOnProcessDeath });
-            }
-            catch (TargetInvocationException e)
-            {
-                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
-                throw;
-            }
+            return (object[])phone.GetMethod("Create").Invoke(null, BindingFlags.DoNotWrapExceptions, null, new object[] { filesDir, keptOnProcessDeath }, null);
         }
 
         /// <summary>

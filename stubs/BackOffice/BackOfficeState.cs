@@ -241,15 +241,11 @@ namespace BackOffice
 						var print = FullOnlyPart(order.Delivery);
 						if (known.Contains(order.Id) && sent.TryGetValue(order.Id, out var last) && last == print)
 						{
-							partial.Add(new JsonObject
-							{
-								["deliveryId"] = order.Id,
-								["revision"] = order.Delivery["revision"]?.DeepClone(),
-								["deliveryStatus"] = order.Delivery["deliveryStatus"]?.DeepClone(),
-								["deliveryDate"] = order.Delivery["deliveryDate"]?.DeepClone(),
-								["indexInCourierRoute"] = order.Delivery["indexInCourierRoute"]?.DeepClone(),
-								["problem"] = order.Delivery["problem"]?.DeepClone() ?? new JsonObject { ["hasProblem"] = false }
-							});
+							var part = new JsonObject { ["deliveryId"] = order.Id };
+							foreach (var name in PartialFields)
+								part[name] = order.Delivery[name]?.DeepClone();
+							part["problem"] = order.Delivery["problem"]?.DeepClone() ?? new JsonObject { ["hasProblem"] = false };
+							partial.Add(part);
 						}
 						else
 						{
@@ -321,10 +317,13 @@ namespace BackOffice
 				delivery["revision"] = ((int?)delivery["revision"] ?? 0) + 1;
 		}
 
+		/// <summary>What a partial answer carries of a delivery besides its problem: the rest is sent only in full.</summary>
+		static readonly string[] PartialFields = { "revision", "deliveryStatus", "deliveryDate", "indexInCourierRoute" };
+
 		static string FullOnlyPart(JsonObject delivery)
 		{
 			var copy = (JsonObject)delivery.DeepClone();
-			foreach (var name in new[] { "revision", "deliveryStatus", "deliveryDate", "indexInCourierRoute" })
+			foreach (var name in PartialFields)
 				copy.Remove(name);
 			return copy.ToJsonString();
 		}
