@@ -68,10 +68,10 @@ namespace MvvmCross.Base
     }
 
     /// <summary>
-    /// Runs an action through the registered IMvxMainThreadAsyncDispatcher, or in place when none is
+    /// Runs an action through the registered main thread dispatcher, or in place when none is
     /// registered.
     /// </summary>
-    internal static class MvxMainThread
+    public static class MvxMainThread
     {
         public static Task ExecuteAsync(Func<Task> action)
         {
@@ -87,5 +87,22 @@ namespace MvvmCross.Base
                 action();
                 return Task.CompletedTask;
             });
+
+        public static bool IsOnMainThread => Dispatcher?.IsOnMainThread ?? true;
+
+        /// <summary>
+        /// In place on the main thread; from another thread, posted to it.
+        /// </summary>
+        public static void Run(Action action)
+        {
+            var dispatcher = Dispatcher;
+            if (dispatcher == null || dispatcher.IsOnMainThread)
+                action();
+            else
+                dispatcher.RequestMainThreadAction(action);
+        }
+
+        private static IMvxMainThreadDispatcher Dispatcher
+            => Mvx.IoCProvider != null && Mvx.IoCProvider.TryResolve(out IMvxMainThreadDispatcher dispatcher) ? dispatcher : null;
     }
 }

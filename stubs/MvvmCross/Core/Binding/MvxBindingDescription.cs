@@ -67,7 +67,6 @@ namespace MvvmCross.Binding.Parse
             var clauses = Split(text.Substring(nameEnd), ',');
             var first = true;
             string commandParameterText = null;
-            var hasCommandParameter = false;
             foreach (var raw in clauses)
             {
                 var clause = raw.Trim();
@@ -92,7 +91,6 @@ namespace MvvmCross.Binding.Parse
                         description.Mode = (MvxBindingMode)Enum.Parse(typeof(MvxBindingMode), value, true);
                         break;
                     case "CommandParameter":
-                        hasCommandParameter = true;
                         commandParameterText = value;
                         break;
                     default:
@@ -100,7 +98,7 @@ namespace MvvmCross.Binding.Parse
                 }
             }
 
-            if (hasCommandParameter)
+            if (commandParameterText != null)
             {
                 if (description.ConverterName != null)
                     throw new FormatException($"Binding '{text}': CommandParameter cannot be used with a converter");

@@ -20,11 +20,9 @@ namespace MvvmCross.Binding.BindingContext
     {
         /// <summary>
         /// The object the bindings read from (the view model); setting it moves every registered
-        /// IMvxUpdateableBinding to it, then raises DataContextChanged.
+        /// IMvxUpdateableBinding to it.
         /// </summary>
         object DataContext { get; set; }
-
-        event EventHandler DataContextChanged;
 
         void RegisterBinding(object target, IDisposable binding);
 
@@ -41,15 +39,13 @@ namespace MvvmCross.Binding.BindingContext
 
     public class MvxBindingContext : IMvxBindingContext
     {
-        private readonly List<(object target, IDisposable binding)> _bindings = new List<(object, IDisposable)>();
+        private readonly List<IDisposable> _bindings = new List<IDisposable>();
         private object _dataContext;
 
         public MvxBindingContext(object dataContext = null)
         {
             _dataContext = dataContext;
         }
-
-        public event EventHandler DataContextChanged;
 
         public object DataContext
         {
@@ -59,20 +55,19 @@ namespace MvvmCross.Binding.BindingContext
                 if (ReferenceEquals(_dataContext, value))
                     return;
                 _dataContext = value;
-                foreach (var (_, binding) in _bindings.ToArray())
+                foreach (var binding in _bindings.ToArray())
                 {
                     if (binding is MvvmCross.Binding.Bindings.IMvxUpdateableBinding updateable)
                         updateable.DataContext = value;
                 }
-                DataContextChanged?.Invoke(this, EventArgs.Empty);
             }
         }
 
-        public void RegisterBinding(object target, IDisposable binding) => _bindings.Add((target, binding));
+        public void RegisterBinding(object target, IDisposable binding) => _bindings.Add(binding);
 
         public void ClearAllBindings()
         {
-            foreach (var (_, binding) in _bindings)
+            foreach (var binding in _bindings)
                 binding.Dispose();
             _bindings.Clear();
         }

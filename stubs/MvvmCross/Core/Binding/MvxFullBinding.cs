@@ -36,6 +36,7 @@ namespace MvvmCross.Binding.Bindings
         private readonly IMvxValueConverter _converter;
         private readonly MvxBindingMode _mode;
         private object _dataContext;
+        private PropertyInfo _sourceProperty;
         private INotifyPropertyChanged _subscribedSource;
         private bool _disposed;
 
@@ -63,9 +64,10 @@ namespace MvvmCross.Binding.Bindings
             set
             {
                 _dataContext = value;
+                _sourceProperty = value == null || IsWholeContext ? null : MvxPropertyFinder.Find(value.GetType(), _description.SourcePath);
                 Subscribe(value);
                 if (_mode != MvxBindingMode.OneWayToSource)
-                    OnMainThread(UpdateTargetFromSource);
+                    MvxMainThread.Run(UpdateTargetFromSource);
             }
         }
 
@@ -89,7 +91,7 @@ namespace MvvmCross.Binding.Bindings
         private void OnSourcePropertyChanged(object sender, PropertyChangedEventArgs e)
         {
             if (string.IsNullOrEmpty(e.PropertyName) || e.PropertyName == _description.SourcePath)
-                OnMainThread(UpdateTargetFromSource);
+                MvxMainThread.Run(UpdateTargetFromSource);
         }
 
         private void UpdateTargetFromSource()
@@ -105,7 +107,7 @@ namespace MvvmCross.Binding.Bindings
                     value = source;
                 else
                 {
-                    var property = MvxPropertyFinder.Find(source.GetType(), _description.SourcePath);
+                    var property = _sourceProperty;
                     if (property?.GetMethod != null)
                     {
                         try
@@ -150,13 +152,13 @@ namespace MvvmCross.Binding.Bindings
 
         private void OnTargetValueChanged(object sender, MvxTargetChangedEventArgs e)
         {
-            if (_disposed || _mode == MvxBindingMode.OneWay || _mode == MvxBindingMode.OneTime)
+            if (_disposed)
                 return;
             var source = _dataContext;
             if (source == null || IsWholeContext)
                 return;
 
-            var property = MvxPropertyFinder.Find(source.GetType(), _description.SourcePath);
+            var property = _sourceProperty;
             if (property?.SetMethod == null || !property.SetMethod.IsPublic)
             {
                 MvxBindingLog.Warning($"{_description}: {source.GetType().Name}.{_description.SourcePath} cannot be written");
@@ -189,15 +191,6 @@ namespace MvvmCross.Binding.Bindings
             {
                 MvxBindingLog.Warning($"{_description}: writing the source failed: {exception.GetType().Name} {exception.Message}");
             }
-        }
-
-        private static void OnMainThread(Action action)
-        {
-            IMvxMainThreadDispatcher dispatcher = null;
-            if (Mvx.IoCProvider?.TryResolve(out dispatcher) == true && dispatcher != null && !dispatcher.IsOnMainThread)
-                dispatcher.RequestMainThreadAction(action);
-            else
-                action();
         }
 
         public void Dispose()

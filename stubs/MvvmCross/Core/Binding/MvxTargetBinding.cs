@@ -69,21 +69,6 @@ namespace MvvmCross.Binding.Bindings.Target
         }
     }
 
-    public abstract class MvxTargetBinding<TTarget, TValue> : MvxTargetBinding where TTarget : class
-    {
-        protected MvxTargetBinding(TTarget target) : base(target)
-        {
-        }
-
-        protected new TTarget Target => (TTarget)base.Target;
-
-        public override Type TargetType => typeof(TValue);
-
-        public override void SetValue(object value) => SetValue(value is TValue typed ? typed : default);
-
-        protected abstract void SetValue(TValue value);
-    }
-
     /// <summary>
     /// Sets the view's value through SetValueImpl; a change the view reports while that runs is the
     /// binding's own write and is not passed back (FireValueChanged checks IsUpdatingTarget).

@@ -5,9 +5,6 @@ namespace MvvmCross.IoC
 {
     public interface IMvxIoCProvider
     {
-        bool CanResolve<T>() where T : class;
-        bool CanResolve(Type type);
-
         T Resolve<T>() where T : class;
         object Resolve(Type type);
 

@@ -9,7 +9,6 @@ namespace MvvmCross.IoC
     {
         Dictionary<string, Type> LowerCaseFullNameCache { get; }
         Dictionary<string, Type> FullNameCache { get; }
-        Dictionary<string, Type> NameCache { get; }
 
         void AddAssembly(Assembly assembly);
     }
@@ -20,7 +19,6 @@ namespace MvvmCross.IoC
 
         public Dictionary<string, Type> LowerCaseFullNameCache { get; } = new Dictionary<string, Type>();
         public Dictionary<string, Type> FullNameCache { get; } = new Dictionary<string, Type>();
-        public Dictionary<string, Type> NameCache { get; } = new Dictionary<string, Type>();
 
         public void AddAssembly(Assembly assembly)
         {
@@ -33,7 +31,6 @@ namespace MvvmCross.IoC
                     continue;
                 LowerCaseFullNameCache[type.FullName.ToLowerInvariant()] = type;
                 FullNameCache[type.FullName] = type;
-                NameCache[type.Name] = type;
             }
         }
     }

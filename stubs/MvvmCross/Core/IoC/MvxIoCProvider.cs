@@ -26,14 +26,6 @@ namespace MvvmCross.IoC
                 return _instance ??= new MvxIoCProvider();
         }
 
-        public bool CanResolve<T>() where T : class => CanResolve(typeof(T));
-
-        public bool CanResolve(Type type)
-        {
-            lock (_lock)
-                return _resolvers.ContainsKey(type);
-        }
-
         public T Resolve<T>() where T : class => (T)Resolve(typeof(T));
 
         public object Resolve(Type type)

@@ -41,8 +41,6 @@ namespace MvvmCross.ViewModels
         Task StartAsync(object hint = null);
 
         bool IsStarted { get; }
-
-        void ResetStart();
     }
 
     public class MvxAppStart<TViewModel> : IMvxAppStart where TViewModel : IMvxViewModel
@@ -60,7 +58,7 @@ namespace MvvmCross.ViewModels
         public bool IsStarted => _isStarted != 0;
 
         /// <summary>
-        /// Runs once until ResetStart: the application's Startup, then navigation to TViewModel.
+        /// Runs once: the application's Startup, then navigation to TViewModel.
         /// </summary>
         public async Task StartAsync(object hint = null)
         {
@@ -69,8 +67,5 @@ namespace MvvmCross.ViewModels
 
             await _application.Startup().ConfigureAwait(false);
             await _navigationService.Navigate<TViewModel>().ConfigureAwait(false);
-        }
-
-        public void ResetStart() => Interlocked.Exchange(ref _isStarted, 0);
-    }
+        }    }
 }

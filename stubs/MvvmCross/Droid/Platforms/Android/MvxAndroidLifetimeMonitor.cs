@@ -1,6 +1,7 @@
 // Stand-in for MvvmCross 7.x Android: the current top activity, known from the application's activity lifecycle callbacks.
 using System.Collections.Generic;
 using Android.App;
+using Android.Content;
 using Android.OS;
 
 namespace MvvmCross.Platforms.Android
@@ -11,6 +12,24 @@ namespace MvvmCross.Platforms.Android
         /// The activity last created, started or resumed, until it is destroyed; null when none.
         /// </summary>
         Activity Activity { get; }
+    }
+
+    internal static class MvxAndroidCurrentTopActivityExtensions
+    {
+        /// <summary>
+        /// Starts the activity from the top one; with none on top, from the application in a new task.
+        /// </summary>
+        public static void StartActivityFromTop(this IMvxAndroidCurrentTopActivity top, Intent intent)
+        {
+            var activity = top.Activity;
+            if (activity != null)
+            {
+                activity.StartActivity(intent);
+                return;
+            }
+            intent.AddFlags(ActivityFlags.NewTask);
+            Application.Context.StartActivity(intent);
+        }
     }
 
     /// <summary>

@@ -1,5 +1,4 @@
 // Stand-in for the MvvmCross PhoneCall plugin on Android: opens the dialer with the number.
-using Android.App;
 using Android.Content;
 using MvvmCross.Platforms.Android;
 
@@ -13,14 +12,7 @@ namespace MvvmCross.Plugin.PhoneCall.Platforms.Android
         public void MakePhoneCall(string name, string number)
         {
             var intent = new Intent(Intent.ActionDial, global::Android.Net.Uri.Parse("tel:" + number));
-            var activity = Mvx.IoCProvider.Resolve<IMvxAndroidCurrentTopActivity>().Activity;
-            if (activity != null)
-            {
-                activity.StartActivity(intent);
-                return;
-            }
-            intent.AddFlags(ActivityFlags.NewTask);
-            Application.Context.StartActivity(intent);
+            Mvx.IoCProvider.Resolve<IMvxAndroidCurrentTopActivity>().StartActivityFromTop(intent);
         }
     }
 }

@@ -21,29 +21,13 @@ namespace MvvmCross.Platforms.Android.Presenters
     {
         public MvxAndroidViewPresenter(IEnumerable<Assembly> androidViewAssemblies)
         {
-            AndroidViewAssemblies = androidViewAssemblies;
         }
-
-        protected IEnumerable<Assembly> AndroidViewAssemblies { get; }
 
         protected Activity CurrentActivity => Mvx.IoCProvider.Resolve<IMvxAndroidCurrentTopActivity>().Activity;
 
-        /// <summary>
-        /// Starts the activity from the top one; with none on top, from the application in a new task.
-        /// </summary>
         public virtual Task<bool> Show(MvxViewModelRequest request)
         {
-            var intent = CreateIntentForRequest(request);
-            var activity = CurrentActivity;
-            if (activity != null)
-            {
-                activity.StartActivity(intent);
-            }
-            else
-            {
-                intent.AddFlags(ActivityFlags.NewTask);
-                Application.Context.StartActivity(intent);
-            }
+            Mvx.IoCProvider.Resolve<IMvxAndroidCurrentTopActivity>().StartActivityFromTop(CreateIntentForRequest(request));
             return Task.FromResult(true);
         }
 

@@ -63,7 +63,7 @@ namespace MvvmCross.Platforms.Android.Binding.Views
         /// </summary>
         public void Rebuild()
         {
-            RunOnMainThread(() =>
+            MvxMainThread.Run(() =>
             {
                 _rebuildPosted = false;
                 foreach (var row in _rows)
@@ -94,7 +94,7 @@ namespace MvvmCross.Platforms.Android.Binding.Views
 
         private void OnCollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
         {
-            if (!IsOnMainThread())
+            if (!MvxMainThread.IsOnMainThread)
             {
                 if (_rebuildPosted)
                     return;
@@ -147,20 +147,6 @@ namespace MvvmCross.Platforms.Android.Binding.Views
             row.Context.ClearAllBindings();
             _rows.RemoveAt(position);
             _owner.RemoveView(row.View);
-        }
-
-        private static IMvxMainThreadDispatcher Dispatcher
-            => Mvx.IoCProvider != null && Mvx.IoCProvider.TryResolve(out IMvxMainThreadDispatcher dispatcher) ? dispatcher : null;
-
-        private static bool IsOnMainThread() => Dispatcher?.IsOnMainThread ?? true;
-
-        private static void RunOnMainThread(Action action)
-        {
-            var dispatcher = Dispatcher;
-            if (dispatcher == null || dispatcher.IsOnMainThread)
-                action();
-            else
-                dispatcher.RequestMainThreadAction(action);
         }
 
         private sealed class Row
