@@ -249,7 +249,7 @@ namespace AndroidDevice
         private View Window()
         {
             var top = _system.Top ?? throw new CommandException("the home screen is shown (launch, or a notification, brings the app back)");
-            return _system.Dialogs.LastOrDefault(d => d.Context == top)?.Window.DecorView ?? top.Window.DecorView;
+            return _system.TopDialog?.Window.DecorView ?? top.Window.DecorView;
         }
 
         private T Find<T>(string idName) where T : View
@@ -309,8 +309,7 @@ namespace AndroidDevice
                 request.Answer(string.Equals(text, "Allow", StringComparison.OrdinalIgnoreCase));
                 return;
             }
-            var top = _system.Top;
-            var dialog = _system.Dialogs.LastOrDefault(d => d.Context == top) ?? throw new CommandException("no dialog is open");
+            var dialog = _system.TopDialog ?? throw new CommandException("no dialog is open");
             var button = Visible(dialog.Window.DecorView).OfType<Button>().FirstOrDefault(b => string.Equals(b.Text.Trim(), text, StringComparison.OrdinalIgnoreCase))
                 ?? throw new CommandException($"the dialog has no button '{text}'");
             if (!button.Enabled)

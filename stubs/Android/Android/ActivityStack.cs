@@ -46,9 +46,6 @@ namespace Android.Runtime
 		/// <summary>The activity on the screen (resumed unless a system dialog is over it), or null at the home screen.</summary>
 		public Activity Top => TopRecord?.Activity;
 
-		/// <summary>Every live activity, the one on the screen last.</summary>
-		public IReadOnlyList<Activity> BackStack => tasks.SelectMany (t => t.Records).Where (r => r.Activity != null).Select (r => r.Activity).ToList ();
-
 		Record TopRecord => tasks.Last ().Records.LastOrDefault ();
 
 		/// <summary>Brings a task in front of the others (the home screen's too).</summary>
@@ -147,17 +144,14 @@ namespace Android.Runtime
 				return;
 			}
 
-			var previous = TopRecord;
-			if (previous?.State == State.Resumed)
-				Pause (previous);
+			var previous = PauseTop ();
 			foreach (var record in cleared)
 				Remove (record);
 			Activity activity;
 			try {
-				activity = (Activity) Activator.CreateInstance (type);
-			} catch (TargetInvocationException e) {
+				activity = (Activity) Activator.CreateInstance (type, BindingFlags.Public | BindingFlags.Instance | BindingFlags.DoNotWrapExceptions, null, null, null);
+			} catch {
 				ResumeTop ();
-				System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture (e.InnerException).Throw ();
 				throw;
 			}
 			activity.Intent = intent;
@@ -181,14 +175,7 @@ namespace Android.Runtime
 				throw;
 			}
 
-			if (previous != null && previous != TopRecord && previous.Activity?.IsFinishing != true) {
-				if (previous.Info.NoHistory) {
-					Remove (previous);
-					End (previous);
-				} else {
-					Hide (previous);
-				}
-			}
+			LeaveBehind (previous, TopRecord);
 			foreach (var record in cleared)
 				End (record);
 		}
@@ -199,25 +186,38 @@ namespace Android.Runtime
 		/// <summary>An activity that is reused (single top, single task): the ones above it go, it gets the intent and comes to the front.</summary>
 		void Deliver (Record target, Intent intent, List<Record> above)
 		{
-			var previous = TopRecord;
-			if (previous?.State == State.Resumed)
-				Pause (previous);
+			var previous = PauseTop ();
 			foreach (var record in above)
 				Remove (record);
 			ToFront (target.Task);
 			Recreate (target);
 			target.Activity.PerformNewIntent (intent);
 			ResumeTop ();
-			if (previous != null && previous != target && previous.Activity?.IsFinishing != true) {
-				if (previous.Info.NoHistory) {
-					Remove (previous);
-					End (previous);
-				} else {
-					Hide (previous);
-				}
-			}
+			LeaveBehind (previous, target);
 			foreach (var record in above.AsEnumerable ().Reverse ())
 				End (record);
+		}
+
+		/// <summary>The activity on the screen, paused if it was resumed; null at the home screen.</summary>
+		Record PauseTop ()
+		{
+			var top = TopRecord;
+			if (top?.State == State.Resumed)
+				Pause (top);
+			return top;
+		}
+
+		/// <summary>The activity that was on the screen before <paramref name="shown"/> came: one with no history goes, another is hidden (one that is finishing is left to its finish).</summary>
+		void LeaveBehind (Record previous, Record shown)
+		{
+			if (previous == null || previous == shown || previous.Activity?.IsFinishing == true)
+				return;
+			if (previous.Info.NoHistory) {
+				Remove (previous);
+				End (previous);
+			} else {
+				Hide (previous);
+			}
 		}
 
 		/// <summary>
@@ -403,7 +403,7 @@ namespace Android.Runtime
 				PendingPermissionRequest.Answer (false);
 				return;
 			}
-			var dialog = Dialogs.LastOrDefault (d => d.Context == Top);
+			var dialog = TopDialog;
 			if (dialog != null) {
 				if (dialog.Cancelable)
 					dialog.Cancel ();

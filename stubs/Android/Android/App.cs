@@ -376,7 +376,6 @@ namespace Android.App
 	[Register ("android/app/AlertDialog", DoNotGenerateAcw = true)]
 	public class AlertDialog : Dialog
 	{
-		readonly Dictionary<int, Button> buttons = new Dictionary<int, Button> ();
 		readonly TextView title;
 		readonly TextView message;
 
@@ -411,12 +410,8 @@ namespace Android.App
 				handler?.Invoke (this, new DialogClickEventArgs (whichButton));
 				Dismiss ();
 			};
-			buttons [whichButton] = button;
 			((ViewGroup) message.Parent).AddView (button);
 		}
-
-		/// <summary>The button of that kind (DialogButtonType), or null.</summary>
-		public Button GetButton (int whichButton) => buttons.TryGetValue (whichButton, out var button) ? button : null;
 
 		public class Builder : Java.Lang.Object
 		{
@@ -518,48 +513,8 @@ namespace Android.App
 			fragment.Id = id;
 			fragment.Tag = tag;
 			fragment.View = view;
-			Add (fragment);
-		}
-
-		public Fragment FindFragmentByTag (string tag) => fragments.LastOrDefault (f => f.Tag == tag);
-
-		public FragmentTransaction BeginTransaction () => new FragmentTransaction (this);
-
-		internal void Add (Fragment fragment)
-		{
 			fragment.Activity = activity;
 			fragments.Add (fragment);
-		}
-	}
-
-	/// <summary>Applied at once on Commit.</summary>
-	[Register ("android/app/FragmentTransaction", DoNotGenerateAcw = true)]
-	public class FragmentTransaction : Java.Lang.Object
-	{
-		readonly FragmentManager manager;
-		readonly List<Fragment> added = new List<Fragment> ();
-
-		internal FragmentTransaction (FragmentManager manager)
-		{
-			this.manager = manager;
-		}
-
-		public FragmentTransaction Add (int containerViewId, Fragment fragment) => Add (containerViewId, fragment, null);
-
-		public FragmentTransaction Add (int containerViewId, Fragment fragment, string tag)
-		{
-			fragment.Id = containerViewId;
-			fragment.Tag = tag;
-			added.Add (fragment);
-			return this;
-		}
-
-		public int Commit ()
-		{
-			foreach (var fragment in added)
-				manager.Add (fragment);
-			added.Clear ();
-			return 0;
 		}
 	}
 

@@ -114,12 +114,6 @@ namespace Android.Content
 				return filter.Actions.Select (a => stickyBroadcasts.TryGetValue (a, out var sticky) ? sticky : null).FirstOrDefault (i => i != null);
 			}
 		}
-
-		public virtual void UnregisterReceiver (BroadcastReceiver receiver)
-		{
-			lock (gate)
-				receivers.RemoveAll (r => r.receiver == receiver);
-		}
 	}
 
 	[Register ("android/content/BroadcastReceiver", DoNotGenerateAcw = true)]
@@ -266,8 +260,6 @@ namespace Android.Content
 			extras.PutBoolean (name, value);
 			return this;
 		}
-
-		public bool HasExtra (string name) => extras.ContainsKey (name);
 
 		public int GetIntExtra (string name, int defaultValue) => extras.GetInt (name, defaultValue);
 
@@ -422,17 +414,10 @@ namespace Android.Content.Res
 		/// <summary>The id of a named resource, 0 when there is none.</summary>
 		public int GetIdentifier (string name, string defType, string defPackage)
 			=> name == "status_bar_height" && defType == "dimen" && defPackage == "android" ? StatusBarHeightId
-				: AndroidHost.Required.ResourceTable.GetIdentifier (name, defType, defPackage, AndroidHost.Required.PackageName);
+				: AndroidHost.Required.ResourceTable.GetIdentifier (name, defType, defPackage);
 
 		/// <summary>"x" for the resource @type/x; throws NotFoundException for an unknown id.</summary>
 		public string GetResourceEntryName (int resid) => AndroidHost.Required.ResourceTable.GetName (resid).name;
-
-		/// <summary>"package:type/x" for the resource.</summary>
-		public string GetResourceName (int resid)
-		{
-			var (package, type, name) = AndroidHost.Required.ResourceTable.GetName (resid);
-			return package + ":" + type + "/" + name;
-		}
 
 		public int GetDimensionPixelSize (int id)
 		{

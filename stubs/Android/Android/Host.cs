@@ -25,7 +25,6 @@ namespace Android.Runtime
 	/// </summary>
 	public sealed partial class AndroidSystem : IDisposable
 	{
-		const string AndroidNs = "http://schemas.android.com/apk/res/android";
 
 		// Runtime permissions: asked for while the app runs; every other one the manifest names is granted at install.
 		static readonly Dictionary<string, string> dangerous = new Dictionary<string, string> {
@@ -56,10 +55,10 @@ namespace Android.Runtime
 			FilesDir = filesDir;
 			var manifest = XDocument.Load (Path.Combine (packageDir, "AndroidManifest.xml")).Root;
 			PackageName = (string) manifest.Attribute ("package");
-			VersionName = (string) manifest.Attribute (XName.Get ("versionName", AndroidNs));
-			VersionCode = int.Parse ((string) manifest.Attribute (XName.Get ("versionCode", AndroidNs)) ?? "0", CultureInfo.InvariantCulture);
-			ApplicationLabel = (string) manifest.Element ("application")?.Attribute (XName.Get ("label", AndroidNs)) ?? PackageName;
-			DeclaredPermissions = manifest.Elements ("uses-permission").Select (e => (string) e.Attribute (XName.Get ("name", AndroidNs))).ToList ();
+			VersionName = (string) manifest.Attribute (XName.Get ("versionName", Android.Views.View.AndroidNs));
+			VersionCode = int.Parse ((string) manifest.Attribute (XName.Get ("versionCode", Android.Views.View.AndroidNs)) ?? "0", CultureInfo.InvariantCulture);
+			ApplicationLabel = (string) manifest.Element ("application")?.Attribute (XName.Get ("label", Android.Views.View.AndroidNs)) ?? PackageName;
+			DeclaredPermissions = manifest.Elements ("uses-permission").Select (e => (string) e.Attribute (XName.Get ("name", Android.Views.View.AndroidNs))).ToList ();
 			foreach (var permission in DeclaredPermissions.Where (p => !dangerous.ContainsKey (p)))
 				granted.Add (permission);
 			// The answers the person gave outlive a restart of the phone, as the system keeps them.
@@ -211,6 +210,9 @@ namespace Android.Runtime
 					return dialogs.ToList ();
 			}
 		}
+
+		/// <summary>The newest dialog of the activity on the screen, or null.</summary>
+		public Dialog TopDialog => Dialogs.LastOrDefault (d => d.Context == Top);
 
 		public void ShowDialog (Dialog dialog)
 		{

@@ -23,6 +23,7 @@ namespace Android.Content.Res
 	internal sealed class ResourceTable
 	{
 		readonly string directory;
+		readonly string appPackage;
 		readonly Dictionary<int, (string package, string type, string name)> names = new Dictionary<int, (string, string, string)> ();
 		readonly Dictionary<string, int> ids = new Dictionary<string, int> (StringComparer.OrdinalIgnoreCase);
 		readonly Dictionary<string, string> colorValues = new Dictionary<string, string> (StringComparer.OrdinalIgnoreCase);
@@ -31,6 +32,7 @@ namespace Android.Content.Res
 		public ResourceTable (string directory, Type resourceClass, string package)
 		{
 			this.directory = directory;
+			appPackage = package;
 			Add (typeof (Android.Resource), "android", n => n.Length == 0 ? n : char.ToLowerInvariant (n [0]) + string.Concat (n.Skip (1).Select (c => char.IsUpper (c) ? "_" + char.ToLowerInvariant (c) : c.ToString ())));
 			Add (resourceClass, package, n => n);
 			foreach (var file in Directory.EnumerateFiles (Path.Combine (directory, "values"), "*.xml"))
@@ -54,14 +56,14 @@ namespace Android.Content.Res
 		string Key (string package, string type, string name) => package + ":" + type + "/" + name;
 
 		/// <summary>The id of a resource by name, 0 when there is none (the app's package when none is given).</summary>
-		public int GetIdentifier (string name, string type, string package, string appPackage)
+		public int GetIdentifier (string name, string type, string package)
 			=> ids.TryGetValue (Key (package ?? appPackage, type, name), out var id) ? id : 0;
 
 		public (string package, string type, string name) GetName (int id)
 			=> names.TryGetValue (id, out var name) ? name : throw new Resources.NotFoundException ("Unable to find resource ID #0x" + id.ToString ("x"));
 
 		/// <summary>"@+id/x", "@id/x", "@layout/x", "@android:id/x", ... to the id; throws for an unknown one.</summary>
-		public int Resolve (string reference, string appPackage)
+		public int Resolve (string reference)
 		{
 			var text = reference.TrimStart ('@').TrimStart ('+');
 			var colon = text.IndexOf (':');
@@ -112,45 +114,27 @@ namespace Android.Util
 	/// <summary>The attributes of one element of a layout file.</summary>
 	internal sealed class XmlAttributeSet : Java.Lang.Object, IAttributeSet
 	{
-		const string AndroidNs = "http://schemas.android.com/apk/res/android";
-
 		readonly XElement element;
-		readonly List<XAttribute> attributes;
 		readonly string layoutName;
 
 		public XmlAttributeSet (XElement element, string layoutName)
 		{
 			this.element = element;
 			this.layoutName = layoutName;
-			attributes = element.Attributes ().Where (a => !a.IsNamespaceDeclaration).ToList ();
 		}
-
-		public int AttributeCount => attributes.Count;
-
-		public string GetAttributeName (int index) => attributes [index].Name.LocalName;
-
-		public string GetAttributeNamespace (int index) => attributes [index].Name.NamespaceName;
-
-		public string GetAttributeValue (int index) => attributes [index].Value;
 
 		public string GetAttributeValue (string namespaceURI, string name) => element.Attribute (XName.Get (name, namespaceURI ?? string.Empty))?.Value;
 
 		public int GetAttributeResourceValue (string namespaceURI, string attribute, int defaultValue)
 		{
 			var value = GetAttributeValue (namespaceURI, attribute);
-			var system = AndroidHost.Required;
-			return value != null && value.StartsWith ("@", StringComparison.Ordinal) ? system.ResourceTable.Resolve (value, system.PackageName) : defaultValue;
+			return value != null && value.StartsWith ("@", StringComparison.Ordinal) ? AndroidHost.Required.ResourceTable.Resolve (value) : defaultValue;
 		}
 
 		public bool GetAttributeBooleanValue (string namespaceURI, string attribute, bool defaultValue)
 			=> bool.TryParse (GetAttributeValue (namespaceURI, attribute), out var value) ? value : defaultValue;
 
-		public int GetAttributeIntValue (string namespaceURI, string attribute, int defaultValue)
-			=> int.TryParse (GetAttributeValue (namespaceURI, attribute), NumberStyles.Integer, CultureInfo.InvariantCulture, out var value) ? value : defaultValue;
-
-		public string IdAttribute => GetAttributeValue (AndroidNs, "id");
-
-		public int GetIdAttributeResourceValue (int defaultValue) => GetAttributeResourceValue (AndroidNs, "id", defaultValue);
+		public int GetIdAttributeResourceValue (int defaultValue) => GetAttributeResourceValue (Android.Views.View.AndroidNs, "id", defaultValue);
 
 		public string PositionDescription => $"layout/{layoutName} line #{((IXmlLineInfo) element).LineNumber}";
 	}
@@ -178,7 +162,6 @@ namespace Android.Views
 	[Register ("android/view/LayoutInflater", DoNotGenerateAcw = true)]
 	public class LayoutInflater : Java.Lang.Object
 	{
-		const string AndroidNs = "http://schemas.android.com/apk/res/android";
 		static readonly string [] prefixes = { "android.widget.", "android.view.", "android.webkit." };
 		static readonly object typesGate = new object ();
 		static Dictionary<string, Type> javaTypes;
@@ -261,7 +244,7 @@ namespace Android.Views
 
 		View CreateFragment (XmlAttributeSet attrs)
 		{
-			var className = attrs.GetAttributeValue (null, "class") ?? attrs.GetAttributeValue (AndroidNs, "name");
+			var className = attrs.GetAttributeValue (null, "class") ?? attrs.GetAttributeValue (View.AndroidNs, "name");
 			var type = FindJavaType (className);
 			if (type == null || !typeof (Android.App.Fragment).IsAssignableFrom (type))
 				throw new InflateException ($"{attrs.PositionDescription}: no platform fragment class {className}");
@@ -269,7 +252,7 @@ namespace Android.Views
 				throw new InflateException ($"{attrs.PositionDescription}: a <fragment> needs an activity to hold it");
 			var container = new FrameLayout (Context) { Id = attrs.GetIdAttributeResourceValue (View.NoId) };
 			var fragment = (Android.App.Fragment) Activator.CreateInstance (type);
-			activity.FragmentManager.AddFromLayout (fragment, container.Id, attrs.GetAttributeValue (AndroidNs, "tag"), container);
+			activity.FragmentManager.AddFromLayout (fragment, container.Id, attrs.GetAttributeValue (View.AndroidNs, "tag"), container);
 			return container;
 		}
 
@@ -294,22 +277,19 @@ namespace Android.Views
 				return null;
 			var constructor = type.GetConstructor (new [] { typeof (Context), typeof (IAttributeSet) })
 				?? throw new InflateException ($"{type.FullName} has no ({nameof (Context)}, {nameof (IAttributeSet)}) constructor");
-			try {
-				return (View) constructor.Invoke (new object [] { viewContext, attrs });
-			} catch (TargetInvocationException e) {
-				System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture (e.InnerException).Throw ();
-				throw;
-			}
+			return (View) constructor.Invoke (BindingFlags.DoNotWrapExceptions, null, new object [] { viewContext, attrs }, null);
 		}
 
 		/// <summary>The managed class of a Java class name, among the assemblies of the app's load context.</summary>
 		static Type FindJavaType (string javaName)
 		{
 			lock (typesGate) {
+				if (javaTypes != null && javaTypes.TryGetValue (javaName, out var known))
+					return known;
 				var android = typeof (View).Assembly;
 				var assemblies = (AssemblyLoadContext.GetLoadContext (android) ?? AssemblyLoadContext.Default).Assemblies
 					.Where (a => a == android || a.GetReferencedAssemblies ().Any (r => r.Name == android.GetName ().Name)).ToList ();
-				if (javaTypes == null || (!javaTypes.ContainsKey (javaName) && assemblies.Count != indexedAssemblies)) {
+				if (javaTypes == null || assemblies.Count != indexedAssemblies) {
 					javaTypes = new Dictionary<string, Type> ();
 					foreach (var type in assemblies.SelectMany (TypesOf).Where (t => t.IsClass && !t.IsAbstract && !t.IsGenericTypeDefinition && t.Namespace != null)) {
 						javaTypes.TryAdd (type.Namespace.ToLowerInvariant () + "." + type.Name, type);

@@ -31,9 +31,6 @@ namespace Android.OS
 
 		public static Looper MainLooper { get; } = new Looper ();
 
-		/// <summary>The main looper on the UI thread, none elsewhere.</summary>
-		public static Looper MyLooper () => AndroidHost.IsUiThread ? MainLooper : null;
-
 		public bool IsCurrentThread => AndroidHost.IsUiThread;
 	}
 

@@ -67,12 +67,7 @@ namespace Android.Runtime
 	{
 		public static IntPtr NewString (string text) => JniHandles.NewValue (text);
 
-		public static string GetString (IntPtr value, JniHandleOwnership transfer)
-		{
-			var s = JniHandles.Value<string> (value);
-			Release (value, transfer);
-			return s;
-		}
+		public static string GetString (IntPtr value, JniHandleOwnership transfer) => Marshal.From<string> (value, transfer);
 
 		public static void DeleteLocalRef (IntPtr handle) => JniHandles.Delete (handle);
 		public static void DeleteGlobalRef (IntPtr handle) => JniHandles.Delete (handle);

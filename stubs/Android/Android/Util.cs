@@ -14,14 +14,6 @@ namespace Android.Util
 	[Register ("android/util/AttributeSet")]
 	public interface IAttributeSet : IJavaObject, Java.Interop.IJavaPeerable
 	{
-		int AttributeCount { get; }
-
-		string GetAttributeName (int index);
-
-		string GetAttributeValue (int index);
-
-		string GetAttributeNamespace (int index);
-
 		/// <summary>The value of attribute <paramref name="name"/> in XML namespace <paramref name="namespaceURI"/>, or null.</summary>
 		string GetAttributeValue (string namespaceURI, string name);
 
@@ -29,11 +21,6 @@ namespace Android.Util
 		int GetAttributeResourceValue (string namespaceURI, string attribute, int defaultValue);
 
 		bool GetAttributeBooleanValue (string namespaceURI, string attribute, bool defaultValue);
-
-		int GetAttributeIntValue (string namespaceURI, string attribute, int defaultValue);
-
-		/// <summary>The raw android:id value, or null.</summary>
-		string IdAttribute { get; }
 
 		int GetIdAttributeResourceValue (int defaultValue);
 

@@ -114,8 +114,6 @@ namespace Android.Views
 
 		public int MeasuredHeight { get; private set; }
 
-		public int ScrollY { get; set; }
-
 		/// <summary>The token of the window this view is shown in; null when it is in none.</summary>
 		public IBinder WindowToken => (RootView as Window.DecorFrame)?.Window.Token;
 
@@ -187,8 +185,8 @@ namespace Android.Views
 
 		public void SetBackgroundColor (Color color) => BackgroundColor = color;
 
-		/// <summary>There is no scrolling on the stand-in's screen: a view scrolls up only from a ScrollY set.</summary>
-		public bool CanScrollVertically (int direction) => direction < 0 && ScrollY > 0;
+		/// <summary>There is no scrolling on the stand-in's screen.</summary>
+		public bool CanScrollVertically (int direction) => false;
 
 		public void Layout (int l, int t, int r, int b)
 		{

@@ -148,8 +148,6 @@ namespace AndroidX.Fragment.App
 		/// <summary>A copy of the added fragments.</summary>
 		public IList<Fragment> Fragments => fragments.ToList ();
 
-		public Fragment FindFragmentByTag (string tag) => fragments.LastOrDefault (f => f.Tag == tag);
-
 		public FragmentTransaction BeginTransaction () => new FragmentTransaction (this);
 
 		internal void Apply (IEnumerable<(Fragment fragment, string tag, bool add)> operations)

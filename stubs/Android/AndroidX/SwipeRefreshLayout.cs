@@ -7,7 +7,7 @@ using Android.Views;
 
 namespace AndroidX.SwipeRefreshLayout.Widget
 {
-	/// <summary>A pull (the device's) refreshes unless the child can scroll up; Refresh is raised and Refreshing set.</summary>
+	/// <summary>A pull refreshes unless the child can scroll up (which no child on the stand-in's screen can); Refresh is raised and Refreshing set.</summary>
 	[Register ("androidx/swiperefreshlayout/widget/SwipeRefreshLayout", DoNotGenerateAcw = true)]
 	public class SwipeRefreshLayout : ViewGroup
 	{
@@ -24,7 +24,7 @@ namespace AndroidX.SwipeRefreshLayout.Widget
 		/// <summary>Whether the content can scroll up (then a pull scrolls it instead of refreshing).</summary>
 		public virtual bool CanChildScrollUp () => ChildCount > 0 && GetChildAt (0).CanScrollVertically (-1);
 
-		/// <summary>A pull down from the top (device side: the swipe gesture).</summary>
+		/// <summary>A pull down from the top (the swipe gesture).</summary>
 		public bool PerformPull ()
 		{
 			if (!Enabled || Refreshing || CanChildScrollUp ())

@@ -357,13 +357,8 @@ namespace Java.Interop
 				null, new [] { typeof (IntPtr), typeof (JniHandleOwnership) }, null);
 			if (ctor == null)
 				return null;
-			try {
-				// The constructor registers the new peer through SetHandle.
-				return ctor.Invoke (new object [] { handle, JniHandleOwnership.DoNotTransfer });
-			} catch (TargetInvocationException e) when (e.InnerException != null) {
-				System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture (e.InnerException).Throw ();
-				throw;
-			}
+			// The constructor registers the new peer through SetHandle.
+			return ctor.Invoke (BindingFlags.DoNotWrapExceptions, null, new object [] { handle, JniHandleOwnership.DoNotTransfer }, null);
 		}
 	}
 }

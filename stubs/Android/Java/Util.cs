@@ -47,13 +47,16 @@ namespace Java.Util
 		/// <summary>A culture whose region pays in this currency.</summary>
 		internal CultureInfo Payer { get; }
 
+		// By code, as looking through the cultures is slow; null for a code that is no currency.
+		static readonly System.Collections.Concurrent.ConcurrentDictionary<string, CultureInfo> payers = new System.Collections.Concurrent.ConcurrentDictionary<string, CultureInfo> ();
+
 		/// <summary>getInstance(): throws IllegalArgumentException for a code that is no ISO 4217 currency.</summary>
 		public static Currency GetInstance (string currencyCode)
 		{
 			if (currencyCode == null)
 				throw new ArgumentNullException (nameof (currencyCode));
-			var payer = CultureInfo.GetCultures (CultureTypes.SpecificCultures)
-				.FirstOrDefault (c => { try { return new RegionInfo (c.Name).ISOCurrencySymbol == currencyCode; } catch (ArgumentException) { return false; } });
+			var payer = payers.GetOrAdd (currencyCode, code => CultureInfo.GetCultures (CultureTypes.SpecificCultures)
+				.FirstOrDefault (c => { try { return new RegionInfo (c.Name).ISOCurrencySymbol == code; } catch (ArgumentException) { return false; } }));
 			if (payer == null)
 				throw new Java.Lang.IllegalArgumentException ("Unknown currency code: " + currencyCode);
 			return new Currency (currencyCode, payer);
