@@ -28,22 +28,26 @@ namespace EvroTix.Tests
         }
 
         /// <summary>
-        /// The app started on a new phone, the location permission allowed; the back office from its
+        /// The app started on a new phone, the location permission allowed (unless not asked to); the back office from its
         /// data file, or another. Through the proxy, the fixed https hosts (presets, demo) reach this
         /// back office: the setting is process-wide and goes back at Dispose.
         /// </summary>
-        public static CourierPhone Start(bool throughProxy = false, string dataFile = null)
+        public static CourierPhone Start(bool throughProxy = false, string dataFile = null, bool allowLocation = true)
         {
             var server = BackOfficeServer.Start("http://127.0.0.1:0", dataFile);
             var courier = new CourierPhone(server, throughProxy ? HttpClient.DefaultProxy : null);
             if (throughProxy)
                 HttpClient.DefaultProxy = new WebProxy(server.Url) { BypassProxyOnLocal = true };
             courier.Phone = Device.Start();
-            courier.Run("dialog Allow");
+            if (allowLocation)
+                courier.Run("dialog Allow");
             return courier;
         }
 
         public string Run(string command) => Phone.Run(command);
+
+        /// <summary>The app's log file as it is now.</summary>
+        public string Log => File.ReadAllText(Path.Combine(Phone.FilesDir, "evrotix.log"));
 
         /// <summary>
         /// Waits (45 s at most: a sync interval and a slow sync) until the screen shows one of the
@@ -134,7 +138,7 @@ namespace EvroTix.Tests
         /// </summary>
         public string NextSync()
         {
-            int Count(string line) => Regex.Matches(File.ReadAllText(Path.Combine(Phone.FilesDir, "evrotix.log")), Regex.Escape("[BackgroundSync] " + line)).Count;
+            int Count(string line) => Regex.Matches(Log, Regex.Escape("[BackgroundSync] " + line)).Count;
             var started = Count("Updating");
             WaitUntil(_ => Count("Update completed") > started, 45);
             return Run("screen");

@@ -5,6 +5,7 @@ using System.Text.RegularExpressions;
 using BackOffice;
 using EvroTix.Core.Resources;
 using Xunit;
+using static EvroTix.Tests.MapTests;
 
 namespace EvroTix.Tests
 {
@@ -16,8 +17,6 @@ namespace EvroTix.Tests
     {
         private const string Central = "a1000000-0000-4000-8000-000000000001";
         private const string Ivan = "c1000000-0000-4000-8000-000000000001";
-
-        private static string Id(int number) => $"b1000000-0000-4000-8000-00000000{number:D4}";
 
         /// <summary>The rows of the orders list: "header" for a group's header row, else the order number.</summary>
         private static string[] Rows(string screen) => screen.Split('\n')

@@ -97,7 +97,7 @@ namespace EvroTix.Tests
             Assert.DoesNotContain("validateError", screen);
 
             Assert.Contains("== OrdersActivity ==", courier.Run("tap PaymentButton"));
-            var delivery = courier.Server.State.GetOrder("b1000000-0000-4000-8000-000000001003").Delivery;
+            var delivery = courier.Server.State.GetOrder(MapTests.Id(1003)).Delivery;
             Assert.Equal("DELIVERED", (string)delivery["deliveryStatus"]);
             // The bonus points stay; the cash is what the card left of the 1000 due, not the 700 typed.
             Assert.Equal(new[] { ("Bonus points", 200m, false), ("Cash", 400m, true), ("Bank card", 600m, true) },
@@ -200,14 +200,14 @@ namespace EvroTix.Tests
             // be sure to catch it), then gives way to the app's authorisation error.
             courier.Run("tap PaymentButton");
             var screen = courier.WaitFor(Translate.AuthorisationError);
-            Assert.Contains("[syvaVio] [OnStart] Start syvavio paying", File.ReadAllText(Path.Combine(courier.Phone.FilesDir, "evrotix.log")));
+            Assert.Contains("[syvaVio] [OnStart] Start syvavio paying", courier.Log);
             Assert.DoesNotContain(Translate.SoftposPayment, screen);
             Assert.Contains($"title TextView \"{Translate.AuthorisationError}\"", screen);
             Assert.Contains($"message TextView \"{Translate.UndefinedNetworkError}\"", screen);
 
             // Nothing was paid.
             Assert.Contains("== PaymentActivity ==", courier.Run("dialog ОK"));
-            var delivery = courier.Server.State.GetOrder("b1000000-0000-4000-8000-000000001001").Delivery;
+            var delivery = courier.Server.State.GetOrder(MapTests.Id(1001)).Delivery;
             Assert.Equal("ON_WAY", (string)delivery["deliveryStatus"]);
         }
 
