@@ -122,7 +122,7 @@ namespace EvroTix.Tests
             courier.Run("item organizationsList 1");
             courier.TypePinAndLogIn("1234");
             courier.WaitUntil(s => s.Contains("№ 2001"));
-            courier.Run("item ordersRecyclerView 1");
+            courier.Open("2001");
 
             var screen = courier.Run("check deliveredSwitcher on");
             Assert.Contains($"title TextView \"{Translate.CoordinatesArentDefined}\"", screen);
@@ -154,7 +154,7 @@ namespace EvroTix.Tests
             Assert.DoesNotContain("ordersInStackButton", screen);
 
             // Undo: on its way again, here and, after the next sync, at the back office.
-            Assert.Contains("deliveredSwitcher SwitchCompat \"ДОСТАВЛЕН\" (on)", courier.Run("item ordersRecyclerView 1"));
+            Assert.Contains("deliveredSwitcher SwitchCompat \"ДОСТАВЛЕН\" (on)", courier.Open("2001"));
             Assert.Contains("deliveredSwitcher SwitchCompat \"ДОСТАВЛЕН\" (off)", courier.Run("check deliveredSwitcher off"));
             courier.NextSync();
             Assert.Equal("ON_WAY", Status(server, 2001));
