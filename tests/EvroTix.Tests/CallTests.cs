@@ -21,7 +21,7 @@ namespace EvroTix.Tests
             courier.Run("dialog " + Translate.Ok);
 
             // Order 1001's customer.
-            courier.Run("item ordersRecyclerView 2");
+            courier.Open("1001");
             Assert.Contains(Dialled + "+79990000001 }", courier.Run("tap callCustomerButton"));
             courier.Run("back");
 
@@ -30,7 +30,7 @@ namespace EvroTix.Tests
             courier.LogIn(settings: new[] { "type editText3 +74950000100" });
             courier.WaitFor("№ 1003");
             Assert.Contains(Dialled + "+74950000100 }", courier.Run("tap callOperatorButton"));
-            courier.Run("item ordersRecyclerView 2");
+            courier.Open("1001");
             Assert.Contains(Dialled + "+74950000100 }", courier.Run("tap callOperatorButton"));
         }
     }

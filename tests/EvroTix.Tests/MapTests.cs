@@ -30,8 +30,8 @@ namespace EvroTix.Tests
             courier.LogIn();
             courier.WaitFor("№ 1003");
 
-            // Row 2 is order 1001: its map, centred on its point with its time and address.
-            courier.Run("item ordersRecyclerView 2");
+            // Order 1001: its map, centred on its point with its time and address.
+            courier.Open("1001");
             var screen = courier.Run("tap openMapButton");
             Assert.Contains("== OrderMapActivity ==", screen);
             Assert.Contains($"toolbarTitle TextView \"{Translate.Order} №1001\"", screen);
@@ -42,7 +42,7 @@ namespace EvroTix.Tests
             // Order 1003 has no coordinates: the app says so and stays on the order.
             courier.Run("back");
             courier.Run("back");
-            Assert.Contains(" 1003 | ", courier.Run("item ordersRecyclerView 3"));
+            Assert.Contains(" 1003 | ", courier.Open("1003"));
             screen = courier.Run("tap openMapButton");
             Assert.Contains("== OrderActivity ==", screen);
             Assert.Contains($"title TextView \"{Translate.Sorry}\"", screen);

@@ -18,7 +18,7 @@ namespace EvroTix.Tests
             // Waze (row 3 of the navigators) is not installed on the phone.
             courier.LogIn(settings: new[] { "item navServiceSpinner 3" });
             courier.WaitFor("№ 1003");
-            courier.Run("item ordersRecyclerView 2");
+            courier.Open("1001");
             var screen = courier.Run("tap navigateButton");
             Assert.Contains($"message TextView \"{Translate.FailedToOpenApp} {Translate.Waze}\"", screen);
             Assert.DoesNotContain(Started, screen);
@@ -29,12 +29,12 @@ namespace EvroTix.Tests
             courier.LogOut();
             courier.LogIn(settings: new[] { "item navServiceSpinner 0" });
             courier.WaitFor("№ 1003");
-            courier.Run("item ordersRecyclerView 2");
+            courier.Open("1001");
             Assert.Contains(Started + "google.navigation:q=55.7652,37.6047 flg=0x10000000 }", courier.Run("tap navigateButton"));
 
             // Order 1003 has no coordinates.
             courier.Run("back");
-            courier.Run("item ordersRecyclerView 3");
+            courier.Open("1003");
             screen = courier.Run("tap navigateButton");
             Assert.Contains($"message TextView \"{Translate.CouldntGetOrderCoords}\"", screen);
             Assert.DoesNotContain(Started, screen);

@@ -89,7 +89,7 @@ namespace EvroTix.Tests
             courier.LogIn();
             courier.WaitUntil(s => s.Contains("№ 1001"));
 
-            var screen = courier.Run("item ordersRecyclerView 2");
+            var screen = courier.Open("1001");
             Assert.Contains($"toolbar Toolbar \"{Translate.Order} 1001 | {Date(server, 1001):HH:mm}\"", screen);
             Assert.Contains("deliveryTerminal TextView \"Central kitchen\"", screen);
             Assert.Contains("address TextView \"Moscow, Tverskaya st., Дом 12/1, Квартира 45", screen);
@@ -174,7 +174,7 @@ namespace EvroTix.Tests
             var server = courier.Server.State;
             courier.LogIn();
             courier.WaitUntil(s => s.Contains("№ 1001"));
-            courier.Run("item ordersRecyclerView 2");
+            courier.Open("1001");
 
             // Cancel, and Back, leave the order as it was.
             var screen = courier.Run("tap tableProblemDefaultTextView");

@@ -18,7 +18,7 @@ namespace EvroTix.Tests
             var session = Assert.Single(courier.Server.State.Sessions).SessionId;
 
             // Order 1001's map, killed in the background: it comes back with its order.
-            courier.Run("item ordersRecyclerView 2");
+            courier.Open("1001");
             courier.Run("tap openMapButton");
             var screen = courier.Run("kill");
             Assert.Contains("== OrderMapActivity ==", screen);

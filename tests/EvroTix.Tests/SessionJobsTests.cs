@@ -195,7 +195,7 @@ namespace EvroTix.Tests
 
             // A change the server has not taken yet.
             courier.Server.State.Fail("mobile/sync", 503);
-            courier.Run("item ordersRecyclerView 1");
+            courier.Open("1002");
             courier.Run("check deliveredSwitcher on");
             courier.Run("up");
             screen = courier.Run("up");
