@@ -97,6 +97,10 @@ namespace EvroTix.Tests
             Assert.DoesNotContain("validateError", screen);
 
             Assert.Contains("== OrdersActivity ==", courier.Run("tap PaymentButton"));
+            // The order stays delivered through later syncs: the switch is not toggled back.
+            courier.NextSync();
+            courier.NextSync();
+            Assert.DoesNotContain("Toggle deliver switch", courier.Log);
             var delivery = courier.Server.State.GetOrder(MapTests.Id(1003)).Delivery;
             Assert.Equal("DELIVERED", (string)delivery["deliveryStatus"]);
             // The bonus points stay; the cash is what the card left of the 1000 due, not the 700 typed.
@@ -149,6 +153,8 @@ namespace EvroTix.Tests
             Assert.Contains($"paymentTitle TextView \"{Translate.OrderPaid}\"", screen);
             Assert.Contains($"PaymentButton Button \"{Translate.PrintCheque}\"", screen);
             Assert.DoesNotContain("== PaymentActivity ==", courier.Run("tap PaymentButton"));
+            // Neither the payment nor the return toggled the order's switch on the way back.
+            Assert.DoesNotContain("Toggle deliver switch", courier.Log);
         }
 
         [Fact]

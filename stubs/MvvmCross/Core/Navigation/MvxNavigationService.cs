@@ -27,50 +27,61 @@ namespace MvvmCross.Navigation
             return Show(viewModel, presentationBundle);
         }
 
-        public async Task<TResult> Navigate<TViewModel, TParameter, TResult>(TParameter param, IMvxBundle presentationBundle = null, CancellationToken cancellationToken = default)
+        /// <summary>
+        /// Completes where the result is given (the main thread, right after the view finishes), so
+        /// the code that awaits it there goes on at once. Closed by Back (cancelled) or with a result
+        /// of another type, it yields default.
+        /// </summary>
+        public Task<TResult> Navigate<TViewModel, TParameter, TResult>(TParameter param, IMvxBundle presentationBundle = null, CancellationToken cancellationToken = default)
             where TViewModel : IMvxViewModel<TParameter, TResult>
         {
             var viewModel = Construct<TViewModel>();
-            var closeCompletion = new TaskCompletionSource<object>(TaskCreationOptions.RunContinuationsAsynchronously);
+            var closeCompletion = new TaskCompletionSource<object>();
             viewModel.CloseCompletionSource = closeCompletion;
-            using var registration = cancellationToken.Register(() => closeCompletion.TrySetCanceled());
+            var registration = cancellationToken.Register(() => closeCompletion.TrySetCanceled());
 
             viewModel.Prepare();
             viewModel.Prepare(param);
-            await Show(viewModel, presentationBundle).ConfigureAwait(false);
+            _ = Show(viewModel, presentationBundle);
 
-            try
+            return closeCompletion.Task.ContinueWith(closed =>
             {
-                return (TResult)await closeCompletion.Task.ConfigureAwait(false);
-            }
-            catch (Exception)
-            {
-                // Cancelled (closed by Back) or a result of another type: the caller gets default.
-                return default;
-            }
+                registration.Dispose();
+                return closed.Status == TaskStatus.RanToCompletion && closed.Result is TResult result ? result : default;
+            }, TaskContinuationOptions.ExecuteSynchronously);
         }
 
-        public async Task<bool> Close(IMvxViewModel viewModel, CancellationToken cancellationToken = default)
+        public Task<bool> Close(IMvxViewModel viewModel, CancellationToken cancellationToken = default)
+            => Close(viewModel, null);
+
+        /// <summary>
+        /// The presenter closes the view on the main thread; <paramref name="whenClosed"/> runs there
+        /// right after, as the app's work in answer to Finish comes before Android's round trip
+        /// brings back the view below.
+        /// </summary>
+        private static async Task<bool> Close(IMvxViewModel viewModel, Action whenClosed)
         {
             var presenter = Mvx.IoCProvider.Resolve<IMvxViewPresenter>();
             var closed = false;
-            await MvxMainThread.ExecuteAsync(async () => closed = await presenter.Close(viewModel)).ConfigureAwait(false);
+            await MvxMainThread.ExecuteAsync(async () =>
+            {
+                closed = await presenter.Close(viewModel);
+                if (closed)
+                    whenClosed?.Invoke();
+            }).ConfigureAwait(false);
             return closed;
         }
 
         public async Task<bool> Close<TResult>(IMvxViewModelResult<TResult> viewModel, TResult result, CancellationToken cancellationToken = default)
         {
             // The completion source is taken away while the view closes, so that its ViewDestroy does
-            // not cancel it; it then gets the result.
+            // not cancel it; it gets the result on the main thread, where the awaiting code goes on.
             var closeCompletion = viewModel.CloseCompletionSource;
             viewModel.CloseCompletionSource = null;
             try
             {
-                if (await Close((IMvxViewModel)viewModel, cancellationToken).ConfigureAwait(false))
-                {
-                    closeCompletion?.TrySetResult(result);
+                if (await Close((IMvxViewModel)viewModel, () => closeCompletion?.TrySetResult(result)).ConfigureAwait(false))
                     return true;
-                }
 
                 viewModel.CloseCompletionSource = closeCompletion;
                 return false;
