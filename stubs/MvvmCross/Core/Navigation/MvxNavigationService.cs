@@ -30,7 +30,7 @@ namespace MvvmCross.Navigation
         /// <summary>
         /// Completes where the result is given (the main thread, right after the view finishes), so
         /// the code that awaits it there goes on at once. Closed by Back (cancelled) or with a result
-        /// of another type, it yields default.
+        /// of another type, it yields default; a failure to show the view is thrown.
         /// </summary>
         public Task<TResult> Navigate<TViewModel, TParameter, TResult>(TParameter param, IMvxBundle presentationBundle = null, CancellationToken cancellationToken = default)
             where TViewModel : IMvxViewModel<TParameter, TResult>
@@ -42,11 +42,15 @@ namespace MvvmCross.Navigation
 
             viewModel.Prepare();
             viewModel.Prepare(param);
-            _ = Show(viewModel, presentationBundle);
+            // A view that fails to show never closes: its fault ends the wait and reaches the caller.
+            var shown = Show(viewModel, presentationBundle);
+            shown.ContinueWith(_ => closeCompletion.TrySetCanceled(), TaskContinuationOptions.OnlyOnFaulted);
 
             return closeCompletion.Task.ContinueWith(closed =>
             {
                 registration.Dispose();
+                if (shown.IsFaulted)
+                    shown.GetAwaiter().GetResult();
                 return closed.Status == TaskStatus.RanToCompletion && closed.Result is TResult result ? result : default;
             }, TaskContinuationOptions.ExecuteSynchronously);
         }
