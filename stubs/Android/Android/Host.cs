@@ -25,7 +25,6 @@ namespace Android.Runtime
 	/// </summary>
 	public sealed partial class AndroidSystem : IDisposable
 	{
-
 		// Runtime permissions: asked for while the app runs; every other one the manifest names is granted at install.
 		static readonly Dictionary<string, string> dangerous = new Dictionary<string, string> {
 			["android.permission.ACCESS_FINE_LOCATION"] = "access this device's location",

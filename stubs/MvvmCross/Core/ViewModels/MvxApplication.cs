@@ -67,5 +67,6 @@ namespace MvvmCross.ViewModels
 
             await _application.Startup().ConfigureAwait(false);
             await _navigationService.Navigate<TViewModel>().ConfigureAwait(false);
-        }    }
+        }
+    }
 }
