@@ -2706,10 +2706,9 @@ namespace Com.Renvivo.Xpos
             }
 
             /// <summary>
-            /// The signature returns java.lang.Enum, so callers get the base type and must cast to
-            /// DoTradeMode themselves.
+            /// Returns the base java.lang.Enum type, so callers must cast to DoTradeMode themselves.
             /// </summary>
-            [global::Android.Runtime.Register("valueOf", "(Ljava/lang/String;)Ljava/lang/Enum;", "")]
+            [global::Android.Runtime.Register("valueOf", "(Ljava/lang/String;)Lcom/renvivo/xpos/DspFingerPrint$DoTradeMode;", "")]
             public static unsafe new global::Java.Lang.Enum ValueOf(string name)
             {
                 IntPtr native_name = JNIEnv.NewString(name);
@@ -2717,7 +2716,7 @@ namespace Com.Renvivo.Xpos
                 {
                     global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue[1];
                     __args[0] = new global::Java.Interop.JniArgumentValue(native_name);
-                    return global::Java.Lang.Object.GetObject<global::Java.Lang.Enum>(_members.StaticMethods.InvokeObjectMethod("valueOf.(Ljava/lang/String;)Ljava/lang/Enum;", __args).Handle, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::Java.Lang.Enum>(_members.StaticMethods.InvokeObjectMethod("valueOf.(Ljava/lang/String;)Lcom/renvivo/xpos/DspFingerPrint$DoTradeMode;", __args).Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {

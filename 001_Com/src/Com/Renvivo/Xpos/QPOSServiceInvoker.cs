@@ -88,7 +88,7 @@ namespace Com.Renvivo.Xpos
             /// case. An unknown name makes Java throw IllegalArgumentException, and a null name
             /// makes it throw NullPointerException.
             /// </summary>
-            [Register ("valueOf", "(Ljava/lang/String;)Ljava/lang/Enum;", "")]
+            [Register ("valueOf", "(Ljava/lang/String;)Lcom/renvivo/xpos/QPOSService$DataFormat;", "")]
             public static unsafe global::Java.Lang.Enum ValueOf (string name)
             {
                 // Creates a JNI local reference for the string. The finally block releases it on
@@ -101,7 +101,7 @@ namespace Com.Renvivo.Xpos
                     __args [0] = new JniArgumentValue (native_name);
                     // The signature string must equal the one in the Register attribute above. A
                     // mismatch is only found when the method is looked up at run time.
-                    var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Ljava/lang/Enum;", __args);
+                    var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/renvivo/xpos/QPOSService$DataFormat;", __args);
                     return global::Java.Lang.Object.GetObject<global::Java.Lang.Enum> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 } finally {
                     // Deleting the string here is safe because Java has already finished the call.
