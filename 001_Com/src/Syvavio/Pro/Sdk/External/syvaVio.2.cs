@@ -444,6 +444,7 @@ namespace Syvavio.Pro.Sdk.External {
 					// on a collected or never-built implementor therefore still allocates one.
 					__h = new IPaymentControllerListenerImplementor (this);
 					ImplSelectApplication = __h;
+					SetPaymentControllerListener (__h);
 				}
 				__h.OnSelectApplicationHandler = value;
 			}
@@ -466,8 +467,8 @@ namespace Syvavio.Pro.Sdk.External {
 		}
 
 		/// <summary>
-		/// Holds a single delegate, like SelectApplication. Setting it does not touch the shared
-		/// implementor behind the events.
+		/// Holds a single delegate, like SelectApplication. Its own implementor is registered with
+		/// SetPaymentControllerListener in place of the shared one behind the events.
 		/// </summary>
 		public PaymentControllerOnSelectInputTypeHandler? SelectInputType {
 			get {
@@ -480,6 +481,7 @@ namespace Syvavio.Pro.Sdk.External {
 				if (__h == null) {
 					__h = new IPaymentControllerListenerImplementor (this);
 					ImplSelectInputType = __h;
+					SetPaymentControllerListener (__h);
 				}
 				__h.OnSelectInputTypeHandler = value;
 			}
