@@ -28,9 +28,9 @@ namespace EvroTix.Core.Services
                 double distance = Math.Sin(Deg2rad(destination.Latitude)) * Math.Sin(Deg2rad(CurrentLocation.Latitude))
                                 + Math.Cos(Deg2rad(destination.Latitude)) * Math.Cos(Deg2rad(CurrentLocation.Latitude))
                                       * Math.Cos(Deg2rad(longitudeDiff));
-                // Rounding can push the cosine slightly above 1 for nearly equal points; Acos then
-                // returns NaN rather than throwing.
-                distance = Math.Acos(distance);
+                // Rounding can push the cosine slightly above 1 for nearly equal points, where Acos
+                // would return NaN, so it is clamped to the range of a cosine first.
+                distance = Math.Acos(Math.Min(1d, Math.Max(-1d, distance)));
                 distance = Rad2deg(distance);
                 // For distance in statute miles
                 distance = distance * 60 * 1.1515;
