@@ -44,13 +44,14 @@ namespace EvroTix.Tests
             Assert.Contains("ordersInStackButton Button", screen);
             Assert.DoesNotContain("menuLogoutButton", screen);
 
-            // The back office adds an order, sends 1004 on its way, moves 1003 earlier and takes 1006
-            // away: the next sync shows it all.
+            // The back office adds an order (with its conception's name), sends 1004 on its way, moves
+            // 1003 earlier and takes 1006 away: the next sync shows it all.
             var added = (JsonObject)server.GetOrder(Id(1001)).Delivery.DeepClone();
             added["deliveryId"] = Id(1010);
             added["deliveryNumber"] = "1010";
             added["deliveryDate"] = "{now+60m}";
             added["orderSum"] = 500;
+            added["wholeOrder"] = new JsonObject { ["conception"] = new JsonObject { ["id"] = Id(9100), ["name"] = "Pizza", ["code"] = "PZ" } };
             server.AddOrder(Central, Ivan, added);
             server.ChangeOrder(Id(1004), new JsonObject { ["deliveryStatus"] = "ON_WAY" });
             server.ChangeOrder(Id(1003), new JsonObject { ["deliveryDate"] = "{now-30m}" });

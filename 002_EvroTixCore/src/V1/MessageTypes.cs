@@ -298,14 +298,14 @@ namespace EvroTix.Core.V1
     public class ConceptionInfo
     {
 	    public Guid Id { get; set; }
-	    public bool Name { get; set; }
+	    public string Name { get; set; }
 	    public string Code { get; set; }
     }
 
     public class DeliveryCancelCauseInfo
     {
 	    public Guid Id { get; set; }
-	    public bool Name { get; set; }
+	    public string Name { get; set; }
 	    public OrganizationRole[] Roles { get; set; }
     }
 
