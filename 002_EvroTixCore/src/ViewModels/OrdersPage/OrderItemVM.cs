@@ -116,17 +116,21 @@ namespace EvroTix.Core.ViewModels.OrdersPage
                 ExpireTextColor = ColorType.LightGray;
             }
 
-            // Calling Update again creates a new timer without disposing the one made before.
+            // Calling Update again replaces the timer made before with a new one.
             if (this._showTimer && order.DeliveryStatus == DeliveryStatusType.OnWay)
                 StartAlertTimer();
             else
+            {
+                StopAlertTimer();
                 AlertTimeExist = false;
+            }
         }
 
         internal void StartAlertTimer()
         {
             // Fires at once and then every 1000 ms on a thread-pool thread, so the properties
             // change off the UI thread.
+            StopAlertTimer();
             _alertTimer = new System.Threading.Timer(UpdateTimeLeft, null, 0, 1000);
         }
 
