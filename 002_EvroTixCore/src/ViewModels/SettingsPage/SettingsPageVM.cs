@@ -324,7 +324,15 @@ namespace EvroTix.Core.ViewModels.SettingsPage
                         // The global host is switched before the request because GetDepartments
                         // takes only the key.
                         ApiService.Host = settingsBundle.CombineUrlPort();
-                        organizations = await _repository.GetDepartments(settingsBundle.UserKey).ConfigureAwait(false);
+                        try
+                        {
+                            organizations = await _repository.GetDepartments(settingsBundle.UserKey).ConfigureAwait(false);
+                        }
+                        catch
+                        {
+                            ApiService.Host = tempHost;
+                            throw;
+                        }
                     }
 
                     if (organizations.code != MessageCode.OK)
