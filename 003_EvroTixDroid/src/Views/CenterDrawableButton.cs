@@ -41,6 +41,11 @@ namespace EvroTix.Droid.Views
         {
             // The text pass is shifted right by half the icon width plus 2, so text and icon
             // together look centred.
+            if (_leftDrawable == null)
+            {
+                base.OnDraw(canvas);
+                return;
+            }
             canvas.Save();
 
             // Calculate the center for the compound drawable and move canvas to that position
@@ -70,6 +75,10 @@ namespace EvroTix.Droid.Views
         protected override void OnMeasure(int widthMeasureSpec, int heightMeasureSpec)
         {
             base.OnMeasure(widthMeasureSpec, heightMeasureSpec);
+            if (_leftDrawable == null)
+            {
+                return;
+            }
 
             var measuredHeight = MeasuredHeight;
             // Take the higher height measurement but only if it's higher than the drawable.
