@@ -14,7 +14,7 @@ namespace EvroTix.Droid.Views
 		public override Task<bool> Show(MvxViewModelRequest request)
 		{
 			// A "NavigationMode" of "ClearStack" starts the target in a new task with ClearTask,
-			// dropping every screen behind it. base.Show still runs for every request.
+			// dropping every screen behind it. base.Show runs for every other request.
 			if (!request.PresentationValues.IsNullOrEmpty() &&
 				request.PresentationValues.ContainsKey("NavigationMode") &&
 				request.PresentationValues["NavigationMode"] == "ClearStack")
@@ -24,6 +24,7 @@ namespace EvroTix.Droid.Views
 				intent.AddCategory(Intent.CategoryLauncher);
 				intent.SetFlags(ActivityFlags.ClearTask | ActivityFlags.NewTask);
 				CurrentActivity.StartActivity(intent);
+				return Task.FromResult(true);
 			}
 
 			base.Show(request);
