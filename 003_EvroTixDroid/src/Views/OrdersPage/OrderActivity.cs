@@ -93,6 +93,7 @@ namespace EvroTix.Droid.Views.OrdersPage
 
             _connectionErrorLayout = FindViewById<RelativeLayout>(Resource.Id.errorLayout);
             _errorText = FindViewById<TextView>(Resource.Id.errorText);
+            ViewModel.PropertyChanged += OnModelPropertyChanged;
 
             // After recreation the title comes from the saved bundle written in
             // OnSaveInstanceState, not from the view model.
@@ -193,6 +194,7 @@ namespace EvroTix.Droid.Views.OrdersPage
 
         protected override void OnDestroy()
         {
+            ViewModel.PropertyChanged -= OnModelPropertyChanged;
             base.OnDestroy();
             IsAlive = false;
         }
