@@ -104,6 +104,7 @@ namespace EvroTix.Droid.Views.PaymentPage
                 {
                     _message.Text = Translate.syvaVio_InitialMessage;
                     StartReader();
+                    return;
                 }
             }
             else
@@ -113,8 +114,8 @@ namespace EvroTix.Droid.Views.PaymentPage
                 _message.Text = Translate.syvaVio_CashPaying;
             }
 
-            // Runs for both methods, even right after StartReader, so a fresh reader session also
-            // gets a payment started here as well as on InitSuccessfully.
+            // Runs for both methods unless StartReader was called; a fresh reader session gets its
+            // payment started on InitSuccessfully instead.
             PaymentController.Instance.StartPayment(_paymentActivity, _paymentContext);
         }
 
@@ -136,13 +137,13 @@ namespace EvroTix.Droid.Views.PaymentPage
             PaymentController.Instance.SetPaymentControllerListener(this);
             PaymentController.Instance.RepeatOnError = false;
 
-            // Awaited before the try, so an exception from the credential check is not caught by
-            // the handler below.
-            var checkResult =
-                await SyvavioCheckCredentials(_currentMvxPage._repository.Settings.SyvaVioLogin,
-                    _currentMvxPage._repository.Settings.SyvaVioPassword);
             try
             {
+                // Awaited inside the try, so an exception from the credential check is caught by
+                // the handler below.
+                var checkResult =
+                    await SyvavioCheckCredentials(_currentMvxPage._repository.Settings.SyvaVioLogin,
+                        _currentMvxPage._repository.Settings.SyvaVioPassword);
                 // A null result means authentication got no answer; SyvavioCheckCredentials has
                 // already shown its own alert, so nothing more is done here.
                 if (checkResult != null)
