@@ -26,9 +26,7 @@ namespace EvroTix.Droid.Converters
                 case DeliveryStatusType.CookingCompleted:
                 case DeliveryStatusType.Waiting:
                 case DeliveryStatusType.OnWay:
-                    // This colour is given as a raw resource id rather than through a
-                    // Resource.Color name.
-                    return new Color(ContextCompat.GetColor(Application.Context, 2131034312));
+                    return new Color(ContextCompat.GetColor(Application.Context, Resource.Color.text_waiting));
                 default:
                     return Color.Black;
             }
