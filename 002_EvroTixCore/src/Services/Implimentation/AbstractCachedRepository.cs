@@ -344,26 +344,26 @@ namespace EvroTix.Core.Services.Implimentation
 
                     await Task.Run(async () =>
                     {
-                        var osm = Orders?.ToList();
+                        var orders = Orders?.ToList();
 
                         // The empty indicator shows when there are no orders. The map command
                         // shows when any order is OnWay. The terminal command shows otherwise when
                         // orders exist.
-                        OrdersPageVM._emptyIndicatorExistRepository = osm.IsNullOrEmpty();
-                        OrdersPageVM._mapCommandExistRepository = !osm.IsNullOrEmpty() && osm.Any(x => x.DeliveryStatus == DeliveryStatusType.OnWay);
-                        OrdersPageVM._terminalCommandExistRepository = !osm.IsNullOrEmpty() && !OrdersPageVM._mapCommandExistRepository;
+                        OrdersPageVM._emptyIndicatorExistRepository = orders.IsNullOrEmpty();
+                        OrdersPageVM._mapCommandExistRepository = !orders.IsNullOrEmpty() && orders.Any(x => x.DeliveryStatus == DeliveryStatusType.OnWay);
+                        OrdersPageVM._terminalCommandExistRepository = !orders.IsNullOrEmpty() && !OrdersPageVM._mapCommandExistRepository;
 
                         if (!OrdersPageVM._ordersRepository.IsNullOrEmpty())
                         {
                             // Alert timers of the old list items are stopped before the list is
                             // replaced or cleared.
-                            foreach (var oitem in OrdersPageVM._ordersRepository)
+                            foreach (var oldItem in OrdersPageVM._ordersRepository)
                             {
-                                if (oitem is OrderItemVM item) item.StopAlertTimer();
+                                if (oldItem is OrderItemVM item) item.StopAlertTimer();
                             }
                         }
 
-                        if (osm.IsNullOrEmpty())
+                        if (orders.IsNullOrEmpty())
                         {
                             if (!OrdersPageVM._ordersRepository.IsNullOrEmpty())
                                 OrdersPageVM._ordersRepository.Clear();
@@ -378,7 +378,7 @@ namespace EvroTix.Core.Services.Implimentation
 
                         // New and Canceled orders are left out of the list. The remaining orders
                         // are sorted by date and then by delivery number.
-                        foreach (var order in osm
+                        foreach (var order in orders
                             .Where(x => x.DeliveryStatus != DeliveryStatusType.New && x.DeliveryStatus != DeliveryStatusType.Canceled)
                             .OrderBy(x => x.DeliveryDate)
                             .ThenBy(x => x.DeliveryNumber))
@@ -397,7 +397,7 @@ namespace EvroTix.Core.Services.Implimentation
 
                         // The total is taken over all orders, including the New and Canceled ones
                         // left out of the list.
-                        OrdersPageVM._totalAmountRepository = osm.Sum(x => x.OrderSum);
+                        OrdersPageVM._totalAmountRepository = orders.Sum(x => x.OrderSum);
 
                         await waiting;
 

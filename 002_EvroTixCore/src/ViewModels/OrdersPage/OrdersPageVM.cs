@@ -217,8 +217,8 @@ namespace EvroTix.Core.ViewModels.OrdersPage
                 return;
 
             foreach (var model in Orders.Where(model => model is OrderItemVM))
-                if (model is OrderItemVM model2)
-                    model2.StopAlertTimer();
+                if (model is OrderItemVM orderItem)
+                    orderItem.StopAlertTimer();
         }
 
         /// <summary>

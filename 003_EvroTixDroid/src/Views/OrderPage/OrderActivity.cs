@@ -152,13 +152,13 @@ namespace EvroTix.Droid.Views.OrderPage
         {
             if(!ViewModel.NavigationCommandEnabled)
             {
-                var drawable = AndroidX.Core.Content.ContextCompat.GetDrawable(this, Resource.Drawable.ic_route).Mutate();
-                drawable.SetColorFilter(new Color(AndroidX.Core.Content.ContextCompat.GetColor(global::Android.App.Application.Context, Resource.Color.disableGray)), PorterDuff.Mode.SrcIn);
-                _navigateButton.SetImageDrawable(drawable);
+                var routeDrawable = AndroidX.Core.Content.ContextCompat.GetDrawable(this, Resource.Drawable.ic_route).Mutate();
+                routeDrawable.SetColorFilter(new Color(AndroidX.Core.Content.ContextCompat.GetColor(global::Android.App.Application.Context, Resource.Color.disableGray)), PorterDuff.Mode.SrcIn);
+                _navigateButton.SetImageDrawable(routeDrawable);
 
-                var drawable2 = AndroidX.Core.Content.ContextCompat.GetDrawable(this, Resource.Drawable.ic_navigate).Mutate();
-                drawable2.SetColorFilter(new Color(AndroidX.Core.Content.ContextCompat.GetColor(global::Android.App.Application.Context, Resource.Color.disableGray)), PorterDuff.Mode.SrcIn);
-                _openMapButton.SetImageDrawable(drawable2);
+                var navigateDrawable = AndroidX.Core.Content.ContextCompat.GetDrawable(this, Resource.Drawable.ic_navigate).Mutate();
+                navigateDrawable.SetColorFilter(new Color(AndroidX.Core.Content.ContextCompat.GetColor(global::Android.App.Application.Context, Resource.Color.disableGray)), PorterDuff.Mode.SrcIn);
+                _openMapButton.SetImageDrawable(navigateDrawable);
             }
         }
 

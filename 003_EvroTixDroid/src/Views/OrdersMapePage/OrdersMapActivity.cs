@@ -138,8 +138,8 @@ namespace EvroTix.Droid.Views.OrdersMapePage
                 {
                     { "NavigationMode", "ClearStack" }
                 };
-                var mxdata = new MvxBundle(data);
-                await _navigation.Navigate<LoginPageVM>(mxdata);
+                var mvxBundle = new MvxBundle(data);
+                await _navigation.Navigate<LoginPageVM>(mvxBundle);
             }
         }
     }

@@ -145,8 +145,8 @@ namespace EvroTix.Droid.Views.OrdersPage
         {
             base.OnResume();
 
-            var checkSelfPermission = (ContextCompat.CheckSelfPermission(this, Android.Manifest.Permission.AccessFineLocation) != Permission.Granted);
-            if(checkSelfPermission == true)
+            var permissionDenied = (ContextCompat.CheckSelfPermission(this, Android.Manifest.Permission.AccessFineLocation) != Permission.Granted);
+            if(permissionDenied == true)
             {
                 var mvxBundle = new MvxBundle(new Dictionary<string, string>
                 {

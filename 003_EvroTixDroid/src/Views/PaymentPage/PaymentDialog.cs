@@ -375,16 +375,16 @@ namespace EvroTix.Droid.Views.PaymentPage
             PaymentController.Instance.Disable();
         }
 
-        public void OnReaderEvent(ReaderEvent p0)
+        public void OnReaderEvent(ReaderEvent readerEvent)
         {
             // Events not handled here show the unknown-event text.
             string message = Translate.syvaVio_unknown_event;
-            if (p0 == ReaderEvent.Connected)
+            if (readerEvent == ReaderEvent.Connected)
             {
                 message = Translate.syvaVio_connected_event;
             }
 
-            if (p0 == ReaderEvent.Disconnected)
+            if (readerEvent == ReaderEvent.Disconnected)
             {
                 message = Translate.syvaVio_Disconnected_event;
                 _animationPos.SetAnimation("7644-ble-connecting.json");
@@ -401,12 +401,12 @@ namespace EvroTix.Droid.Views.PaymentPage
                 PaymentController.Instance.Disable();
             }
 
-            if (p0 == ReaderEvent.StartInit)
+            if (readerEvent == ReaderEvent.StartInit)
             {
                 message = Translate.syvaVio_StartInit_event;
             }
 
-            if (p0 == ReaderEvent.InitSuccessfully)
+            if (readerEvent == ReaderEvent.InitSuccessfully)
             {
                 message = Translate.syvaVio_InitSuccessfully_event;
                 _animationPos.SetAnimation("5611-loading-24-pos.json");
@@ -416,12 +416,12 @@ namespace EvroTix.Droid.Views.PaymentPage
                 PaymentController.Instance.StartPayment(_paymentActivity, _paymentContext);
             }
 
-            if (p0 == ReaderEvent.InitFailed)
+            if (readerEvent == ReaderEvent.InitFailed)
             {
                 message = Translate.syvaVio_InitFailed_event;
             }
 
-            if (p0 == ReaderEvent.SwipeCard)
+            if (readerEvent == ReaderEvent.SwipeCard)
             {
                 // Once the card is being read, cancelling from the app is blocked until an error
                 // shows Cancel again.
@@ -429,60 +429,60 @@ namespace EvroTix.Droid.Views.PaymentPage
                 message = Translate.syvaVio_SwipeCard_event;
             }
 
-            if (p0 == ReaderEvent.EmvTransactionStarted)
+            if (readerEvent == ReaderEvent.EmvTransactionStarted)
             {
                 _cancelButton.Visibility = ViewStates.Invisible;
                 message = Translate.syvaVio_EmvTransactionStarted_event;
             }
 
-            if (p0 == ReaderEvent.NfcTransactionStarted)
+            if (readerEvent == ReaderEvent.NfcTransactionStarted)
             {
                 _cancelButton.Visibility = ViewStates.Invisible;
                 message = Translate.syvaVio_NfcTransactionStarted_event;
             }
 
-            if (p0 == ReaderEvent.WaitingForCard)
+            if (readerEvent == ReaderEvent.WaitingForCard)
             {
                 message = Translate.syvaVio_WaitingForCard_event;
             }
 
-            if (p0 == ReaderEvent.PaymentCanceled)
+            if (readerEvent == ReaderEvent.PaymentCanceled)
             {
                 message = Translate.syvaVio_PaymentCanceled_event;
                 _repeatButton.Visibility = ViewStates.Visible;
             }
 
-            if (p0 == ReaderEvent.EjectCard)
+            if (readerEvent == ReaderEvent.EjectCard)
             {
                 message = Translate.syvaVio_EjectCard_event;
             }
 
-            if (p0 == ReaderEvent.BadSwipe)
+            if (readerEvent == ReaderEvent.BadSwipe)
             {
                 message = Translate.syvaVio_BadSwipe_event;
             }
 
-            if (p0 == ReaderEvent.LowBattery)
+            if (readerEvent == ReaderEvent.LowBattery)
             {
                 _batteryImg.Visibility = ViewStates.Visible;
                 message = Translate.syvaVio_LowBattery_event;
             }
 
-            if (p0 == ReaderEvent.CardTimeout)
+            if (readerEvent == ReaderEvent.CardTimeout)
             {
                 message = Translate.syvaVio_CardTimeout_event;
                 _repeatButton.Visibility = ViewStates.Visible;
             }
 
-            if (p0 == ReaderEvent.PinTimeout)
+            if (readerEvent == ReaderEvent.PinTimeout)
             {
                 message = Translate.syvaVio_PinTimeout_event;
                 _repeatButton.Visibility = ViewStates.Visible;
             }
 
-            Log.Event($"[syvaVio] [OnReaderEvent]{p0?.ToString()}");
+            Log.Event($"[syvaVio] [OnReaderEvent]{readerEvent?.ToString()}");
             _message.Text = message;
-            SyvavioHelpers.EventTracker("ReaderEvent", $"{p0}");
+            SyvavioHelpers.EventTracker("ReaderEvent", $"{readerEvent}");
         }
 
 
