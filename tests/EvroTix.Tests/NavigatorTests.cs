@@ -66,6 +66,15 @@ namespace EvroTix.Tests
             Assert.Contains($"title TextView \"{Translate.Error}\"", screen);
             Assert.Contains($"message TextView \"{Translate.RestaurantCoordsArentDefined}\"", screen);
             Assert.DoesNotContain(Started, screen);
+
+            // The latest order has no terminal: none to go back to, and the app goes on.
+            courier.Run("dialog OK");
+            courier.LogOut();
+            courier.Server.State.ChangeOrder(Id(1005), new JsonObject { ["deliveryTerminal"] = null });
+            courier.LogIn();
+            courier.WaitFor("menuLogoutButton");
+            courier.NextSync();
+            Assert.Contains($"message TextView \"{Translate.RestaurantCoordsArentDefined}\"", courier.Run("tap menuLogoutButton"));
         }
     }
 }

@@ -111,6 +111,17 @@ namespace EvroTix.Tests
             screen = courier.Run("back");
             Assert.Contains("== OrdersActivity ==", screen);
             Assert.Equal(new[] { "header", "1002", "1003", "header", "1006", "header", "1008", "header", "1009", "header", "1004", "1001" }, Rows(screen));
+
+            // Logged in again while the back office cannot give the payment types: the order still
+            // opens, its bonus points not yet known as such.
+            courier.NextSync();
+            server.Fail("getPaymentTypes", 500);
+            courier.LogOut();
+            courier.TypePinAndLogIn("1234");
+            courier.WaitFor("№ 1001");
+            screen = courier.Open("1001");
+            Assert.Contains("amount TextView \"₽980.00\"", screen);
+            Assert.Contains("paymentType TextView \"Bonus points\"", screen);
         }
 
         [Fact]
@@ -166,6 +177,11 @@ namespace EvroTix.Tests
             screen = courier.Run("check deliveredSwitcher on");
             Assert.Contains($"message TextView \"{Translate.FutureOrderCantBeDelivered}\"", screen);
             Assert.Contains("deliveredSwitcher SwitchCompat \"ДОСТАВЛЕН\" (off)", courier.Run("dialog OK"));
+
+            // A problem set at the back office: the open screen shows it after the next sync.
+            server.ChangeOrder(Id(2001), new JsonObject { ["problem"] = new JsonObject { ["hasProblem"] = true, ["problem"] = "Wrong entrance" } });
+            courier.NextSync();
+            Assert.Contains("problemIndicator TextView \"!\"", courier.WaitFor("problemIndicator"));
         }
 
         [Fact]

@@ -48,6 +48,12 @@ namespace EvroTix.Tests
             Assert.Equal(800, page.Amount);
             Assert.Equal(Translate.NotEnoughPaid, page.ValidateError);
             Assert.False(page.PayCommandEnabled);
+
+            // Before the payment types are loaded only the external payment is known.
+            var early = await PaymentPage(typesLoaded: false);
+            early.Prepare(page.Order);
+            await early.Initialize();
+            Assert.Equal(1100, early.Amount);
         }
 
         [Fact]
@@ -258,11 +264,12 @@ namespace EvroTix.Tests
             db.Update(row);
         }
 
-        private static async Task<PaymentPageVM> PaymentPage()
+        private static async Task<PaymentPageVM> PaymentPage(bool typesLoaded = true)
         {
             var api = new FakeApiService { PaymentTypes = new[] { Cash, Online, Bonus, Prepay }.Select(t => t.ConvertToDtoWithKind()).ToArray() };
             var repository = await TestCachedRepository.SignIn(api, new DeliverySettings());
-            repository.UpdatePaymentTypes();
+            if (typesLoaded)
+                repository.UpdatePaymentTypes();
             return new PaymentPageVM(null);
         }
     }

@@ -81,8 +81,12 @@ namespace EvroTix.Tests
                 FullDescOrders = new DeliveryOrderDto[0],
                 PartiallyDescOrders = new UpdateDeliveryOrderDto[0]
             });
+            api.SyncResults.Enqueue(new SyncResultDto
+            {
+                FullDescOrders = new DeliveryOrderDto[0],
+                PartiallyDescOrders = new UpdateDeliveryOrderDto[0]
+            });
             var repository = TestRepository.Create(api);
-            repository.UpdatePaymentTypes();
 
             // 1000 due, 200 paid online, 100 in bonuses: of the 1000 typed as cash beside 300 by
             // card, 400 is sent as cash.
@@ -105,9 +109,15 @@ namespace EvroTix.Tests
                 CardPayment = new PaymentInfo { Amount = 300, Type = card }
             });
 
+            // Before the payment types are loaded the bonuses are not known as such: 500 in cash.
+            Assert.Equal(MessageCode.Ok, await repository.Sync(Tuple.Create(order, update)));
+            Assert.Equal(new[] { (cash.Id, 500m), (card.Id, 300m) },
+                Assert.Single(api.Sent[0].ChangedDeliveries).PaymentItems.Select(p => (p.PaymentType.Id, p.Sum)));
+
+            repository.UpdatePaymentTypes();
             Assert.Equal(MessageCode.Ok, await repository.Sync(Tuple.Create(order, update)));
 
-            var sent = Assert.Single(api.Sent[0].ChangedDeliveries);
+            var sent = Assert.Single(api.Sent[1].ChangedDeliveries);
             Assert.Equal(new[] { (cash.Id, 400m), (card.Id, 300m) },
                 sent.PaymentItems.Select(p => (p.PaymentType.Id, p.Sum)));
         }

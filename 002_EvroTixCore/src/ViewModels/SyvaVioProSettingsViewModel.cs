@@ -164,12 +164,7 @@ namespace EvroTix.Core.ViewModels
             else
             {
                 var settings = _repository.Settings.Copy();
-                // The reader flag is only ever written as true here; unticking it leaves the
-                // stored value unchanged.
-                if(IsSyvavioReaderEnabled)
-                {
-                    settings.IsSyvavioReaderEnabled = IsSyvavioReaderEnabled;
-                }
+                settings.IsSyvavioReaderEnabled = IsSyvavioReaderEnabled;
                 settings.SyvaVioLogin = _login;
                 settings.SyvaVioPassword = _password;
                 settings.IsiBoxEnabled = IsSyvavioEnabled;

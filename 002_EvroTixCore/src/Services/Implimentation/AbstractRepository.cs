@@ -329,7 +329,6 @@ namespace EvroTix.Core.Services.Implimentation
 			{
 				Microsoft.AppCenter.Crashes.Crashes.TrackError(e);
 				Log.Error($@"[Repository] [UpdateReturnTerminal] Exception. {e.GetAllMessages()}");
-				throw e;
 			}
 		}
 
@@ -470,8 +469,8 @@ namespace EvroTix.Core.Services.Implimentation
 
 									// Only payment types with a comment can be matched by the
 									// marker searches below. Both searches share this filtered
-									// sequence.
-									var paymentTypes = PaymentTypes.Where(p => p.Comment != null);
+									// sequence, which is null until the payment types are loaded.
+									var paymentTypes = PaymentTypes?.Where(p => p.Comment != null);
 									if (!paymentTypes.IsNullOrEmpty())
 									{
 										var bonusPaymentType = paymentTypes.FirstOrDefault(x => x.Comment.Contains("DMBONUS"));

@@ -175,7 +175,8 @@ namespace EvroTix.Core.ViewModels.OrderPage
                 // This is a deferred query over the repository's payment types, so each
                 // IsNullOrEmpty and FirstOrDefault below enumerates it again. Types with a null
                 // Comment are dropped here, which keeps the Contains calls below from seeing null.
-                var bonusPaymentTypes = _repository.PaymentTypes.Where(p => p.Comment != null);
+                // Before the payment types are loaded it is null and nothing more is deducted.
+                var bonusPaymentTypes = _repository.PaymentTypes?.Where(p => p.Comment != null);
                 if (!bonusPaymentTypes.IsNullOrEmpty())
                 {
                     // The first payment type whose Comment contains this marker is the one used.
@@ -279,6 +280,13 @@ namespace EvroTix.Core.ViewModels.OrderPage
             if (Order == null)
             {
                 _navigation.Close(this);
+            }
+            // The displayed fields follow the synced copy, unless that would move the switch:
+            // every change of the switch runs the deliver command (OrderActivity), which would
+            // send the opposite status back.
+            else if (Delivered == (Order.DeliveryStatus == DeliveryStatusType.Delivered))
+            {
+                UpdateOrderInfo();
             }
         }
 

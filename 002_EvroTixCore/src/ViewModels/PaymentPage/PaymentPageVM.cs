@@ -263,7 +263,7 @@ namespace EvroTix.Core.ViewModels.PaymentPage
                 Amount = Order.OrderSum - Order.PaymentItems.Where(x => x.IsProcessedExternally).Sum(x => x.Amount);
                 // Payment types with a comment can mark bonus kinds; matching non-external order
                 // payments of those types are taken off the amount due.
-                var results = _repository.PaymentTypes.Where(p => p.Comment != null);
+                var results = _repository.PaymentTypes?.Where(p => p.Comment != null);
                 if (!results.IsNullOrEmpty())
                 {
                     var bonusPaymentType = results.FirstOrDefault(x => x.Comment.Contains("DMBONUS"));
