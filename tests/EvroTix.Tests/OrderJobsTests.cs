@@ -182,6 +182,13 @@ namespace EvroTix.Tests
             server.ChangeOrder(Id(2001), new JsonObject { ["problem"] = new JsonObject { ["hasProblem"] = true, ["problem"] = "Wrong entrance" } });
             courier.NextSync();
             Assert.Contains("problemIndicator TextView \"!\"", courier.WaitFor("problemIndicator"));
+
+            // Delivered at the back office: the switch follows, and the app sends nothing back.
+            server.ChangeOrder(Id(2001), new JsonObject { ["deliveryStatus"] = "DELIVERED" });
+            courier.NextSync();
+            Assert.Contains("deliveredSwitcher SwitchCompat \"ДОСТАВЛЕН\" (on)", courier.WaitFor("\"ДОСТАВЛЕН\" (on)"));
+            courier.NextSync();
+            Assert.Equal("DELIVERED", Status(server, 2001));
         }
 
         [Fact]

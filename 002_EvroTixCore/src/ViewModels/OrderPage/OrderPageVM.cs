@@ -272,8 +272,8 @@ namespace EvroTix.Core.ViewModels.OrderPage
         {
             ConnectionErrorVisible = false;
             ConnectionErrorText = "";
-            // Order is replaced by the synced copy with the same Id. If the order no longer exists
-            // in the repository, the page closes.
+            // Order is replaced by the synced copy with the same Id, and the displayed fields follow
+            // it. If the order no longer exists in the repository, the page closes.
             Order = _repository.Orders?.FirstOrDefault(x => x.Id == Order?.Id);
 
             // When the current order has disappeared from the repository, the page is closed.
@@ -281,10 +281,7 @@ namespace EvroTix.Core.ViewModels.OrderPage
             {
                 _navigation.Close(this);
             }
-            // The displayed fields follow the synced copy, unless that would move the switch:
-            // every change of the switch runs the deliver command (OrderActivity), which would
-            // send the opposite status back.
-            else if (Delivered == (Order.DeliveryStatus == DeliveryStatusType.Delivered))
+            else
             {
                 UpdateOrderInfo();
             }

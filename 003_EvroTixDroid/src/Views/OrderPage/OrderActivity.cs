@@ -191,12 +191,14 @@ namespace EvroTix.Droid.Views.OrderPage
         }
 
         /// <summary>
-        /// Every toggle, on or off, runs the deliver command; the switch state itself is not
+        /// A toggle, on or off, that the view model does not show yet runs the deliver command; one
+        /// made by the binding, which follows Delivered, does not. The switch state itself is not
         /// passed.
         /// </summary>
         private void OnCheckedChangeEventHandler(object sender, global::Android.Widget.CompoundButton.CheckedChangeEventArgs e)
         {
-            ViewModel.DeliverCommand.Execute(null);
+            if (e.IsChecked != ViewModel.Delivered)
+                ViewModel.DeliverCommand.Execute(null);
         }
 
         protected override void OnStop()
