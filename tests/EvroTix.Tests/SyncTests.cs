@@ -76,16 +76,12 @@ namespace EvroTix.Tests
             {
                 PaymentTypes = new[] { cash, card, bonus }.Select(t => t.ConvertToDtoWithKind()).ToArray()
             };
-            api.SyncResults.Enqueue(new SyncResultDto
-            {
-                FullDescOrders = new DeliveryOrderDto[0],
-                PartiallyDescOrders = new UpdateDeliveryOrderDto[0]
-            });
-            api.SyncResults.Enqueue(new SyncResultDto
-            {
-                FullDescOrders = new DeliveryOrderDto[0],
-                PartiallyDescOrders = new UpdateDeliveryOrderDto[0]
-            });
+            for (var i = 0; i < 2; i++)
+                api.SyncResults.Enqueue(new SyncResultDto
+                {
+                    FullDescOrders = new DeliveryOrderDto[0],
+                    PartiallyDescOrders = new UpdateDeliveryOrderDto[0]
+                });
             var repository = TestRepository.Create(api);
 
             // 1000 due, 200 paid online, 100 in bonuses: of the 1000 typed as cash beside 300 by
